@@ -1,0 +1,42 @@
+public sealed class RecordHeader
+{
+	private int recordNumber;
+	private short recordFlags;
+	private string recordTitle;
+
+	public RecordHeader()
+	{
+		// The title starts from a string-table entry, while number and flags stay zero until set.
+		this.SetRecordTitle(StringTable.fez(-863023080));
+	}
+
+	public int RecordNumber()
+	{
+		return this.recordNumber;
+	}
+
+	public void SetRecordNumber(int value)
+	{
+		this.recordNumber = value;
+	}
+
+	public short RecordFlags()
+	{
+		return this.recordFlags;
+	}
+
+	public void SetRecordFlags(short value)
+	{
+		this.recordFlags = value;
+	}
+
+	public string RecordTitle()
+	{
+		return this.recordTitle;
+	}
+
+	public void SetRecordTitle(string value)
+	{
+		this.recordTitle = value;
+	}
+}
