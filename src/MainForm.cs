@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-public sealed class MainForm : Form
+public sealed partial class MainForm : Form
 {
 	private IContainer components;
 	private MenuStrip mainMenuStrip;

@@ -631,4 +631,124 @@ void RefreshMenuTree()
     // it the one visible, matching the selected root.
     this.homePanel.BringToFront();
 }}
+
+/// <summary>
+/// Builds the window of one document: the page tree of the host's profile and the home page.
+/// </summary>
+public MenuForm(ref ModuleHost host)
+{
+    this.context = host;
+    this.InitializeComponent();
+    this.Text = host.GetProfile().GetCode();
+    this.BuildMenuTree();
+    this.RefreshMenuTree();
+}
+
+/// <summary>
+/// Keeps the page's icon the same when its node is selected.
+/// </summary>
+private void RefreshNode(TreeNode node)
+{
+    node.SelectedImageIndex = node.ImageIndex;
+}
+
+internal ProjectDocument Document()
+{
+    return this.context.GetDocument();
+}
+
+/// <summary>
+/// The document takes on the file, and the window its name.
+/// </summary>
+internal void Document(string path)
+{
+    this.filePath = path;
+    this.Text = System.IO.Path.GetFileName(path);
+}
+
+internal string FilePath()
+{
+    return this.filePath;
+}
+
+internal bool ShowsSummary()
+{
+    return this.showSummary;
+}
+
+internal void ShowsSummary(bool value)
+{
+    this.showSummary = value;
+    this.RefreshMenuTree();
+}
+
+internal bool ShowsReports()
+{
+    return this.showReports;
+}
+
+internal void ShowsReports(bool value)
+{
+    this.showReports = value;
+    this.RefreshMenuTree();
+}
+
+internal bool ConfiguresServer()
+{
+    return this.context.GetProfile().GetFeatures().CanConfigureServer();
+}
+
+internal void ConfiguresServer(bool value)
+{
+    this.context.GetProfile().GetFeatures().Set(Feature.ConfigureServer, value);
+    this.RefreshMenuTree();
+}
+
+/// <summary>
+/// Shows the page of the selected node; a node without a page of its own shows the home page.
+/// </summary>
+private void OnMenuTreeAfterSelect(object sender, TreeViewEventArgs e)
+{
+    Control page = this.PageOf(e.Node) ?? this.homePanel;
+    page.Show();
+    page.BringToFront();
+    if (page == this.setupPage)
+    {
+        // The setup is handed over once the page is loaded, or the page would not show it.
+        this.setupPage.SetSetup(this.Document().Setup);
+    }
+}
+
+private Control PageOf(TreeNode node)
+{
+    if (node == this.summaryNode) { return this.summaryPanel; }
+    if (node == this.settingsNode) { return this.serverPanel; }
+    if (node == this.softwareSettingsNode || node == this.dataCommunicationNode || node == this.dataStorageNode) { return this.serverSettingsPanel; }
+    if (node == this.reportNode) { return this.reportPanel; }
+    if (node == this.basicInfoNode) { return this.NewOptionsPage(); }
+    if (node == this.callNode) { return this.SetupPage(); }
+    return null;
+}
+
+/// <summary>
+/// The options page is made anew each time it is opened, so that it shows the values the document keeps.
+/// </summary>
+private Control NewOptionsPage()
+{
+    if (this.optionsPage != null) { this.optionsPage.Dispose(); }
+    this.optionsPage = new OptionsControl(ref context);
+    this.splitContainer.Panel1.Controls.Add(this.optionsPage);
+    return this.optionsPage;
+}
+
+private Control SetupPage()
+{
+    if (this.setupPage == null)
+    {
+        this.setupPage = new SetupEditorPanel(ref context);
+        this.setupPage.Dock = DockStyle.Fill;
+        this.splitContainer.Panel1.Controls.Add(this.setupPage);
+    }
+    return this.setupPage;
+}
 }

@@ -3,9 +3,20 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using JALBETIX.DP015P2.BaseClass.Datas;
 
 internal sealed partial class PageXmlHelper
 {
+    /// <summary>
+    /// The version that this program writes into every part, and that the parts must carry to be read.
+    /// </summary>
+    private const byte DocumentVersion = 1;
+    private const string ProfileElement = "Profile";
+    private const string BlockElement = "Block";
+    private const string LayerElement = "Layer";
+    private const string OrderEntryElement = "OrderEntry";
+    private const string NamedEntryElement = "NamedEntry";
+
     #region 读取
 
     /// <summary>
@@ -552,6 +563,128 @@ internal sealed partial class PageXmlHelper
         return false;
     }
 
+    /// <summary>
+    /// 读取--属性值，没有该属性时取默认值
+    /// </summary>
+    private static string ReadNodeValue(XmlNode node, string name, string fallback)
+    {
+        XmlAttribute attribute = node.Attributes[name];
+        return attribute == null ? fallback : attribute.Value;
+    }
+
+    private static string AttributeValueMethod(XmlNode node, string name, string fallback)
+    {
+        return ReadNodeValue(node, name, fallback);
+    }
+
+    private static string ReadNodeText(XmlNode node)
+    {
+        return node.InnerText;
+    }
+
+    /// <summary>
+    /// 打开--选择文件并读取
+    /// </summary>
+    public static MenuForm Open(Form owner)
+    {
+        OpenFileDialog dialog = new OpenFileDialog();
+        dialog.InitialDirectory = DialogSettings.DefaultDirectory();
+        dialog.Filter = DialogSettings.SaveFilter() + "|" + DialogSettings.ExportFilter();
+        if (dialog.ShowDialog() != DialogResult.OK) return null;
+        return Open(owner, dialog.FileName);
+    }
+
+    /// <summary>
+    /// Reads a saved or exported file into a new document for the profile whose code it holds, and
+    /// returns its window. A file that can't be read shows an error and opens nothing.
+    /// </summary>
+    public static MenuForm Open(Form owner, string fileName)
+    {
+        try
+        {
+            XmlDocument xmlDoc = LoadXml(File.ReadAllBytes(fileName));
+            XmlNode root = xmlDoc.SelectSingleNode(StringTable.Get(-863031933));
+            ModuleHost host = new ModuleHost(DeviceCatalog.FindDevice(ReadNodeText(root[ProfileElement]), true));
+            ProjectDocument document = host.GetDocument();
+            int version = Convert.ToInt32(ReadNodeText(root[StringTable.Get(-863031829)]));
+            bool settingsRead = host.GetProfile().GetFeatures().HasSettings()
+                ? ApplyBaseSettings(ref xmlDoc, document.GetSettings(), host.SettingsFlags, DocumentVersion)
+                : ApplyMinimalSettings(ref xmlDoc, document.GetSettings(), host.SettingsFlags, DocumentVersion);
+            if (settingsRead
+                && ApplyOneTouchCallSettings(ref xmlDoc, document.GetOneTouchCalls(), host.OneTouchFlags, host.CallEnableFlags, DocumentVersion)
+                && ApplyTextItemSettings(ref xmlDoc, document.GetTextItems(), host.TextItemFlags, DocumentVersion)
+                && ReadDocumentNode(ref xmlDoc, document.GetNode(), host.NodeOptions, DocumentVersion)
+                && ReadFlagHolder(ref xmlDoc, document.GetFlagHolder())
+                && ReadDocumentFlags(ref xmlDoc, document.GetFlags(), host.FlagOptions, DocumentVersion)
+                && ReadPages(root, host.LoadOptions.FlaggedLimit(), document.GetPages(), host.LoadOptions)
+                && ReadBlocks(root, document.GetPages(), host.BlockOptions, version)
+                && ReadList(root, LayerElement, document.Layers(), (node, record) => ReadLayerRecord(node, record, host.LayerOptions))
+                && ReadList(root, OrderEntryElement, document.OrderEntries(), ReadOrderEntry)
+                && ReadList(root, NamedEntryElement, document.NamedEntries(), (node, entry) => ReadNamedEntry(node, entry, host.NamedOptions)))
+            {
+                MenuForm form = new MenuForm(ref host);
+                form.Document(fileName);
+                return form;
+            }
+        }
+        catch (Exception e)
+        {
+            e.ToString();
+        }
+        MessageNotifier.ShowError(owner, ConfigLookup.GetText(9010));
+        return null;
+    }
+
+    /// <summary>
+    /// A file that is not plain XML is an exported one: it is decoded as a new document's header options
+    /// encode it, then loaded.
+    /// </summary>
+    private static XmlDocument LoadXml(byte[] bytes)
+    {
+        XmlDocument xmlDoc = new XmlDocument();
+        try
+        {
+            xmlDoc.Load(new MemoryStream(bytes));
+        }
+        catch (XmlException)
+        {
+            Compressor.Configure(new RecordHeader().GetOptions().GetCompression());
+            Compressor.Decode(bytes);
+            xmlDoc.Load(new MemoryStream(bytes));
+        }
+        return xmlDoc;
+    }
+
+    /// <summary>
+    /// Reads each stored block of a page with the reader that the runtime type of the options picks.
+    /// </summary>
+    private static bool ReadBlocks(XmlNode root, PageMap pageMap, BlockBase options, int version)
+    {
+        foreach (XmlNode node in root.SelectNodes(BlockElement))
+        {
+            Block block = pageMap.FindBlock(Convert.ToInt32(ReadNodeValue(node, StringTable.Get(-863024389), string.Empty)));
+            if (block == null) continue;
+            bool read;
+            if (options is BlockFull) read = ReadBlock(node, block, (BlockFull)options, version);
+            else if (options is BlockOptional) read = ReadBlock(node, block, (BlockOptional)options);
+            else if (options is BlockExtended) read = ReadBlock(node, block, (BlockExtended)options);
+            else read = ReadBlock(node, block, options);
+            if (!read) return false;
+        }
+        return true;
+    }
+
+    private static bool ReadList<T>(XmlNode root, string name, List<T> list, Func<XmlNode, T, bool> read) where T : new()
+    {
+        foreach (XmlNode node in root.SelectNodes(name))
+        {
+            T item = new T();
+            if (!read(node, item)) return false;
+            list.Add(item);
+        }
+        return true;
+    }
+
     #endregion
 
     #region 保存
@@ -718,6 +851,292 @@ internal sealed partial class PageXmlHelper
             e.ToString();
         }
         return false;
+    }
+
+    /// <summary>
+    /// 序列化--根元素和文档写入字节
+    /// </summary>
+    private static bool TrySerialize(ProjectDocument document, out byte[] bytes)
+    {
+        bytes = null;
+        MemoryStream xmlStream = new MemoryStream();
+        XmlWriterSettings settings = new XmlWriterSettings();
+        settings.Indent = true;
+        settings.NewLineChars = Environment.NewLine;
+        using (XmlWriter writer = XmlWriter.Create(xmlStream, settings))
+        {
+            writer.WriteStartDocument();
+            writer.WriteStartElement(StringTable.Get(-863031933));
+            if (!WriteDocument(writer, document)) return false;
+            writer.WriteEndElement();
+            writer.WriteEndDocument();
+        }
+        bytes = xmlStream.ToArray();
+        return true;
+    }
+
+    /// <summary>
+    /// Writes, under the open root element, every part that the readers read, with their names and
+    /// behind the same options, so that the file reads back whole.
+    /// </summary>
+    private static bool WriteDocument(XmlWriter writer, ProjectDocument document)
+    {
+        try
+        {
+            ModuleHost host = document.GetHost();
+            writer.WriteElementString(ProfileElement, host.GetProfile().GetCode());
+            writer.WriteElementString(StringTable.Get(-863031829), DocumentVersion.ToString());
+            WriteSettings(writer, document.GetSettings(), host.SettingsFlags, host.GetProfile().GetFeatures().HasSettings());
+            WriteOneTouchCalls(writer, document.GetOneTouchCalls(), host.OneTouchFlags, host.CallEnableFlags);
+            writer.WriteStartElement(StringTable.Get(-863034739));
+            WriteVersion(writer);
+            foreach (KeyValuePair<int, TextItem> item in document.GetTextItems().Items())
+            {
+                writer.WriteStartElement(StringTable.Get(-863034642));
+                Attribute(writer, true, -863024389, item.Key);
+                Attribute(writer, true, -863023725, item.Value.Text);
+                writer.WriteEndElement();
+            }
+            writer.WriteEndElement();
+            writer.WriteStartElement(StringTable.Get(-862987358));
+            Attribute(writer, host.NodeOptions.ReadsNumber(), -862987343, document.GetNode().GetNumber());
+            Attribute(writer, host.NodeOptions.ReadsSwitch(), -862987392, document.GetNode().IsSwitchedOn());
+            WriteVersion(writer);
+            writer.WriteEndElement();
+            writer.WriteStartElement(StringTable.Get(-862987761));
+            Attribute(writer, true, -862987679, document.GetFlagHolder().IsEnabled());
+            writer.WriteEndElement();
+            writer.WriteStartElement(StringTable.Get(-862987663));
+            Attribute(writer, host.FlagOptions.ReadsSwitch(), -862987708, document.GetFlags().IsSwitchedOn());
+            Attribute(writer, host.FlagOptions.ReadsNumber(), -862987681, document.GetFlags().GetNumber());
+            WriteVersion(writer);
+            writer.WriteEndElement();
+            foreach (Page page in document.GetPages().Pages())
+            {
+                writer.WriteStartElement(StringTable.Get(-862988257));
+                Attribute(writer, true, -863024389, page.GetId());
+                Attribute(writer, true, -863024404, page.GetName());
+                Attribute(writer, true, -862988182, page.IsFlagged());
+                List<int> ids = page.Blocks().ConvertAll(block => block.GetId());
+                WriteItems(writer, ids);
+                writer.WriteEndElement();
+            }
+            foreach (Page page in document.GetPages().Pages())
+            {
+                foreach (Block block in page.Blocks())
+                {
+                    WriteBlock(writer, block, host.BlockOptions);
+                }
+            }
+            foreach (LayerRecord record in document.Layers())
+            {
+                LayerOptions options = host.LayerOptions;
+                writer.WriteStartElement(LayerElement);
+                Attribute(writer, true, -863024389, record.ID);
+                Attribute(writer, true, -863024404, record.Name);
+                Attribute(writer, options.ReadsFlag(), -862987372, record.GetFlag());
+                Attribute(writer, options.ReadsLevel(), -862987288, record.GetLevel());
+                Attribute(writer, options.ReadsStart(), -862987326, record.GetStart());
+                Attribute(writer, options.ReadsEnd(), -862987313, record.GetEnd());
+                Attribute(writer, options.ReadsCode(), -862987741, record.GetCode());
+                Attribute(writer, options.ReadsLimit(), -862987718, record.GetLimit());
+                WriteItems(writer, record.Items());
+                writer.WriteEndElement();
+            }
+            foreach (OrderEntry entry in document.OrderEntries())
+            {
+                writer.WriteStartElement(OrderEntryElement);
+                Attribute(writer, true, -863024389, entry.ID);
+                Attribute(writer, true, -863027124, entry.OrderID);
+                Attribute(writer, true, -863024404, entry.Name);
+                Attribute(writer, true, -863027098, entry.Key);
+                writer.WriteEndElement();
+            }
+            foreach (NamedEntry entry in document.NamedEntries())
+            {
+                writer.WriteStartElement(NamedEntryElement);
+                Attribute(writer, true, -863024389, entry.ID);
+                Attribute(writer, true, -863024404, entry.Name);
+                Attribute(writer, host.NamedOptions.ReadsLevel(), -862987603, entry.GetLevel());
+                WriteItems(writer, entry.Items());
+                writer.WriteEndElement();
+            }
+            return true;
+        }
+        catch (Exception e)
+        {
+            e.ToString();
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// The general options, as ApplyBaseSettings reads them, or as ApplyMinimalSettings does for a profile
+    /// without the settings page.
+    /// </summary>
+    private static void WriteSettings(XmlWriter writer, SettingsTarget target, SettingsFlags flags, bool full)
+    {
+        writer.WriteStartElement(StringTable.Get(-863031696));
+        if (full)
+        {
+            Attribute(writer, flags.SupportsItem01(), -863031734, target.Option<bool>("A"));
+            Attribute(writer, flags.SupportsItem02(), -863031719, target.Option<int>("B"));
+            Attribute(writer, flags.SupportsItem03(), -863031636, target.Option<string>("A"));
+            Attribute(writer, flags.SupportsItem04(), -863031674, target.Option<int>("C"));
+            Attribute(writer, flags.SupportsItem05(), -863024404, target.Option<string>("C"));
+            Attribute(writer, flags.SupportsItem06(), -863031663, target.Option<bool>("B"));
+            Attribute(writer, flags.SupportsItem07(), -863031583, target.Option<bool>("D"));
+            Attribute(writer, flags.SupportsItem08(), -863031562, target.Option<bool>("E"));
+            Attribute(writer, true, -863031605, target.Option<bool>("F"));
+            Attribute(writer, flags.SupportsItem09(), -863031586, target.Option<int>("G"));
+            Attribute(writer, flags.SupportsItem10(), -863038769, target.Option<bool>("H"));
+            Attribute(writer, flags.SupportsItem11(), -863035081, target.Option<int>("I"));
+            Attribute(writer, flags.SupportsItem12(), -863035121, target.Option<int>("J"));
+            Attribute(writer, flags.SupportsItem13(), -863035038, target.Option<int>("K"));
+            Attribute(writer, flags.SupportsItem14(), -863035025, target.Option<bool>("I"));
+            Attribute(writer, flags.SupportsItem15(), -863035065, target.Option<int>("E"));
+            Attribute(writer, flags.SupportsItem16(), -863035055, target.Option<int>("L"));
+            Attribute(writer, flags.SupportsItem17(), -863034969, target.Option<string>("H"));
+            Attribute(writer, flags.SupportsItem18(), -863034954, target.Option<string>("M"));
+            Attribute(writer, flags.SupportsItem19(), -863035001, target.Option<int>("F"));
+            Attribute(writer, flags.SupportsItem20(), -863034979, target.Option<bool>("L"));
+            Attribute(writer, flags.SupportsItem21(), -863034891, target.Option<int>("H"));
+            Attribute(writer, flags.SupportsItem22(), -863034934, target.Option<int>("D"));
+            Attribute(writer, flags.SupportsItem23(), -863034914, target.Option<string>("E"));
+            Attribute(writer, flags.SupportsItem24(), -863035342, target.Option<string>("N"));
+            Attribute(writer, flags.SupportsItem25(), -863035381, target.Option<int>("N"));
+            Attribute(writer, flags.SupportsItem26(), -863035295, target.Option<int>("O"));
+            Attribute(writer, flags.SupportsItem27(), -863035280, target.Option<int>("P"));
+            Attribute(writer, flags.SupportsGroupA() && flags.SupportsItem28(), -863035267, target.Option<int>("Q"));
+            Attribute(writer, flags.SupportsGroupA() && flags.SupportsItem29(), -863035307, target.Option<bool>("R"));
+            Attribute(writer, flags.SupportsGroupB() && flags.SupportsItem30(), -863035224, target.Option<bool>("S"));
+            Attribute(writer, flags.SupportsGroupB() && flags.SupportsItem31(), -863035260, target.Option<bool>("P"));
+            Attribute(writer, flags.SupportsGroupB() && flags.SupportsItem32(), -863035234, target.Option<bool>("O"));
+            Attribute(writer, flags.SupportsGroupB() && flags.SupportsItem33(), -863035159, target.Option<int>("T"));
+            Attribute(writer, flags.SupportsGroupB() && flags.SupportsItem34(), -863035196, target.Option<int>("S"));
+            Attribute(writer, flags.SupportsGroupB() && flags.SupportsItem35(), -863034589, target.Option<bool>("U"));
+            Attribute(writer, flags.SupportsGroupB() && flags.SupportsItem36(), -863034571, target.Option<int>("U"));
+            Attribute(writer, flags.SupportsGroupB() && flags.SupportsItem37(), -863034616, target.Option<bool>("Q"));
+            Attribute(writer, flags.SupportsGroupB() && flags.SupportsItem38(), -863034600, target.Option<bool>("T"));
+            Attribute(writer, flags.SupportsGroupC() && flags.SupportsItem39(), -863034517, target.Option<int>("R"));
+            Attribute(writer, flags.SupportsGroupC() && flags.SupportsItem40(), -863034501, target.Option<int>("V"));
+        }
+        else
+        {
+            Attribute(writer, flags.SupportsItem21(), -863034891, target.Option<int>("H"));
+            Attribute(writer, flags.SupportsItem27(), -863035280, target.Option<int>("P"));
+        }
+        WriteVersion(writer);
+        writer.WriteEndElement();
+    }
+
+    private static void WriteOneTouchCalls(XmlWriter writer, OneTouchCallTarget target, OneTouchFlags flags, CallEnableFlags callFlags)
+    {
+        OneTouchCallList calls = target.OneTouchCalls();
+        OneTouchCallList secondaryCalls = target.SecondaryCalls();
+        writer.WriteStartElement(StringTable.Get(-863034549));
+        Attribute(writer, flags.SupportsCallCount(), -863034532, target.OneTouchCallCount());
+        WriteVersion(writer);
+        WriteCallEntry(writer, -863034444, callFlags.MainEntry(), calls.GetFirstValue(), calls.GetSecondValue());
+        writer.WriteStartElement(StringTable.Get(-863034392));
+        WriteCallEntry(writer, -863034374, callFlags.Entry1(), calls[0].GetFirstValue(), calls[0].GetSecondValue());
+        WriteCallEntry(writer, -863034428, callFlags.Entry2(), calls[1].GetFirstValue(), calls[1].GetSecondValue());
+        WriteCallEntry(writer, -863034410, callFlags.Entry3(), calls[2].GetFirstValue(), calls[2].GetSecondValue());
+        WriteCallEntry(writer, -863034848, callFlags.Entry4(), calls[3].GetFirstValue(), calls[3].GetSecondValue());
+        WriteCallEntry(writer, -863034830, callFlags.Entry5(), calls[4].GetFirstValue(), calls[4].GetSecondValue());
+        writer.WriteEndElement();
+        if (flags.SupportsSecondaryCalls())
+        {
+            WriteCallEntry(writer, -863034820, callFlags.SecondaryMainEntry(), secondaryCalls.GetFirstValue(), secondaryCalls.GetSecondValue());
+            writer.WriteStartElement(StringTable.Get(-863034863));
+            WriteCallEntry(writer, -863034374, callFlags.SecondaryEntry1(), secondaryCalls[0].GetFirstValue(), secondaryCalls[0].GetSecondValue());
+            WriteCallEntry(writer, -863034428, callFlags.SecondaryEntry2(), secondaryCalls[1].GetFirstValue(), secondaryCalls[1].GetSecondValue());
+            WriteCallEntry(writer, -863034410, callFlags.SecondaryEntry3(), secondaryCalls[2].GetFirstValue(), secondaryCalls[2].GetSecondValue());
+            writer.WriteEndElement();
+        }
+        if (flags.SupportsCallList())
+        {
+            writer.WriteStartElement(StringTable.Get(-863034783));
+            for (int i = 0; i < calls.Count(); i++)
+            {
+                writer.WriteStartElement(StringTable.Get(-863034814));
+                Attribute(writer, true, -863034799, calls[i].GetValue());
+                Attribute(writer, true, -863034719, calls[i].GetCallType());
+                Attribute(writer, true, -863034696, calls[i].GetExtraValue());
+                writer.WriteEndElement();
+            }
+            writer.WriteEndElement();
+        }
+        writer.WriteEndElement();
+    }
+
+    private static void WriteCallEntry(XmlWriter writer, int id, CallEntryFlags flags, int firstValue, int secondValue)
+    {
+        if (!flags.IsFirstEnabled()) return;
+        writer.WriteStartElement(StringTable.Get(id));
+        Attribute(writer, true, -863034485, firstValue);
+        Attribute(writer, flags.IsSecondEnabled(), -863034472, secondValue);
+        writer.WriteEndElement();
+    }
+
+    /// <summary>
+    /// A block, with the fields that the reader picked by the runtime type of the options reads.
+    /// </summary>
+    private static void WriteBlock(XmlWriter writer, Block block, BlockBase options)
+    {
+        BlockOptional optional = options as BlockOptional;
+        BlockFull full = options as BlockFull;
+        writer.WriteStartElement(BlockElement);
+        Attribute(writer, true, -863024389, block.GetId());
+        Attribute(writer, true, -862988221, block.GetIndex());
+        Attribute(writer, options.ReadsFlag(), -862988201, block.GetFlag());
+        Attribute(writer, options.ReadsX() || full != null, -862988122, block.GetX());
+        Attribute(writer, options.ReadsCount(), -862988108, block.GetCount());
+        Attribute(writer, options.ReadsY() || full != null, -862988153, block.GetY());
+        if (optional != null)
+        {
+            Attribute(writer, optional.ReadsMode(), -862988139, block.GetMode());
+            Attribute(writer, optional.ReadsKind(), -862988059, block.GetKindNumber());
+            Attribute(writer, optional.ReadsVisible(), -862988034, block.GetVisible());
+            Attribute(writer, optional.ReadsStyle(), -862988077, block.GetStyleNumber());
+            Attribute(writer, optional.ReadsAlignment(), -862987487, block.GetAlignment());
+        }
+        if (full != null && full.ReadsGrouping())
+        {
+            Attribute(writer, true, -862987476, block.GetLocked());
+            Attribute(writer, true, -862987520, block.GetKind());
+            Attribute(writer, true, -862987500, block.GetStyle());
+            Attribute(writer, true, -862987416, block.GetLayer());
+            Attribute(writer, true, -862987443, block.GetGroupIndex());
+            Attribute(writer, true, -862987393, block.GetGroup());
+        }
+        writer.WriteEndElement();
+    }
+
+    private static void WriteItems(XmlWriter writer, List<int> items)
+    {
+        writer.WriteStartElement(StringTable.Get(-862988227));
+        foreach (int item in items)
+        {
+            writer.WriteElementString(StringTable.Get(-862988270), item.ToString());
+        }
+        writer.WriteEndElement();
+    }
+
+    private static void WriteVersion(XmlWriter writer)
+    {
+        writer.WriteElementString(StringTable.Get(-863031829), DocumentVersion.ToString());
+    }
+
+    /// <summary>
+    /// Writes the value as the readers convert it back, when the gate is open.
+    /// </summary>
+    private static void Attribute(XmlWriter writer, bool gate, int id, object value)
+    {
+        if (gate)
+        {
+            writer.WriteAttributeString(StringTable.Get(id), Convert.ToString(value));
+        }
     }
 
     #endregion

@@ -3,6 +3,7 @@ public sealed class RecordHeader
 	private int recordNumber;
 	private short recordFlags;
 	private string recordTitle;
+	private readonly HeaderOptions options = new HeaderOptions(0);
 
 	public RecordHeader()
 	{
@@ -38,5 +39,10 @@ public sealed class RecordHeader
 	public void SetRecordTitle(string value)
 	{
 		this.recordTitle = value;
+	}
+
+	public HeaderOptions GetOptions()
+	{
+		return this.options;
 	}
 }

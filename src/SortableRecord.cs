@@ -1,8 +1,6 @@
 using System;
 using System.Security.Cryptography;
-using BFDX.Cryptography;
 using BFDX.IO;
-using ZipHelper;
 
 public sealed class SortableRecord : IComparable
 {

@@ -1,0 +1,5 @@
+public enum SerialPortNumbered
+{
+    None,
+    USB
+}
