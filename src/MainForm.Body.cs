@@ -133,6 +133,7 @@ public sealed partial class MainForm
     private void ShowChild(MenuForm form)
     {
         form.MdiParent = this;
+        form.FormClosed += (sender, e) => UpdateView1();
         form.Show();
         SetMode(true);
     }
@@ -168,11 +169,16 @@ public sealed partial class MainForm
     }
 
     /// <summary>
-    /// The status bar shows the active document's profile code and file, and the View menu its pages.
+    /// The status bar shows the active document's profile code and file, and the View menu its pages;
+    /// without a document the document commands are off.
     /// </summary>
     private void ShowActiveDocument()
     {
         MenuForm child = ActiveMdiChild as MenuForm;
+        if (child == null)
+        {
+            SetMode(false);
+        }
         statusLabel01.Text = child == null ? string.Empty : child.Document().GetHost().GetProfile().GetCode();
         statusLabel02.Text = child == null ? string.Empty : child.FilePath();
         menuItem09.Checked = child != null && child.ShowsSummary();

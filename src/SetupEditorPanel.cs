@@ -297,9 +297,11 @@ using BFDX.Windows.Forms;
                         string a = string.Format(StringTable.fez(-863017620), i.ToString(StringTable.fez(-863018915)));
                         NumericUpDown c = ControlHelper.cvz<Control>(mainTable.Controls.Find(a, true)) as NumericUpDown;
                         // All sixteen editors are written back whatever the mode, so in a preset
-                        // mode the stored rates become that mode's figures. Every rate editor must
-                        // be found by name here, because unlike ShowSetup this loop does not skip
-                        // a missing one.
+                        // mode the stored rates become that mode's figures. A rate editor that is
+                        // not found by name is skipped, as in ShowSetup.
+                        if (c == null) {
+                            continue;
+                        }
                         setup.grg()[i] = c.Value;
                     }
                 }

@@ -1,0 +1,44 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+public class SetupPageTests
+{
+    private static SetupEditorPanel OpenSetupPage(MenuForm window)
+    {
+        TreeView tree = Ui.Find<TreeView>(window);
+        tree.SelectedNode = Ui.Node(tree, "Call");
+        Application.DoEvents();
+        return Ui.Find<SetupEditorPanel>(window);
+    }
+
+    private static NumericUpDown[] Rates(TableLayoutPanel table)
+    {
+        return Enumerable.Range(0, 16).Select(i => (NumericUpDown)table.GetControlFromPosition(2, 25 + i)).ToArray();
+    }
+
+    [Fact]
+    public void ModePresetsSetRatesAndLevelAndOnlyTheCustomModeEnablesTheRates()
+    {
+        using (MenuForm window = Ui.Window(Feature.Communication, Feature.Call, Feature.SetupMode, Feature.SetupLevel, Feature.SetupRates))
+        {
+            TableLayoutPanel table = Ui.Find<TableLayoutPanel>(OpenSetupPage(window));
+            ComboBox mode = (ComboBox)table.GetControlFromPosition(2, 1);
+            NumericUpDown level = (NumericUpDown)table.GetControlFromPosition(2, 4);
+            NumericUpDown[] rates = Rates(table);
+
+            mode.SelectedValue = 12;
+            Assert.Equal(Enumerable.Range(0, 10).Select(n => 600m + 141 * n), rates.Take(10).Select(rate => rate.Value));
+            Assert.Equal(33m, level.Value);
+            Assert.All(rates, rate => Assert.False(rate.Enabled));
+
+            mode.SelectedValue = 13;
+            mode.SelectedValue = 14;
+            Assert.Equal(40m, level.Value);
+            Assert.All(rates, rate => Assert.False(rate.Enabled));
+
+            mode.SelectedValue = 15;
+            Assert.All(rates, rate => Assert.True(rate.Enabled));
+        }
+    }
+}
