@@ -2,7 +2,10 @@ using System.Collections.Generic;
 
 // The smaller parts of a document. Assign(int) and Assign(bool) set two different values of a part.
 
-public sealed class DocumentNode
+/// <summary>
+/// A part that keeps a number and a switch.
+/// </summary>
+public abstract class NumberAndSwitch
 {
     private int number;
     private bool switchedOn;
@@ -28,30 +31,12 @@ public sealed class DocumentNode
     }
 }
 
-public sealed class DocumentFlagsHolder
+public sealed class DocumentNode : NumberAndSwitch
 {
-    private int number;
-    private bool switchedOn;
+}
 
-    public int GetNumber()
-    {
-        return number;
-    }
-
-    public void Assign(int value)
-    {
-        number = value;
-    }
-
-    public bool IsSwitchedOn()
-    {
-        return switchedOn;
-    }
-
-    public void Assign(bool value)
-    {
-        switchedOn = value;
-    }
+public sealed class DocumentFlagsHolder : NumberAndSwitch
+{
 }
 
 public sealed class FlagHolder

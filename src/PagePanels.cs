@@ -1,53 +1,54 @@
 using System.Windows.Forms;
 
-// The page panels of a document window that show nothing of their own: each keeps its host.
-
-public sealed class SummaryPanel : UserControl
+/// <summary>
+/// A page panel of a document window that shows nothing of its own; it keeps its host.
+/// </summary>
+public abstract class HostPanel : UserControl
 {
     private readonly ModuleHost host;
 
+    protected HostPanel(ModuleHost host)
+    {
+        this.host = host;
+    }
+}
+
+public sealed class SummaryPanel : HostPanel
+{
     public SummaryPanel(ref ModuleHost host)
+        : base(host)
     {
-        this.host = host;
     }
 }
 
-public sealed class ServerPanel : UserControl
+public sealed class ServerPanel : HostPanel
 {
-    private readonly ModuleHost host;
-
     public ServerPanel(ref ModuleHost host)
+        : base(host)
     {
-        this.host = host;
     }
 }
 
-public sealed class ServerSettingsPanel : UserControl
+public sealed class ServerSettingsPanel : HostPanel
 {
-    private readonly ModuleHost host;
-
     public ServerSettingsPanel(ref ModuleHost host)
+        : base(host)
     {
-        this.host = host;
     }
 }
 
-public sealed class ReportPanel : UserControl
+public sealed class ReportPanel : HostPanel
 {
-    private readonly ModuleHost host;
-
     public ReportPanel(ref ModuleHost host)
+        : base(host)
     {
-        this.host = host;
     }
 }
 
-public sealed class ExportPanel : UserControl
+public sealed class ExportPanel : HostPanel
 {
-    private readonly ModuleHost host;
-
     public ExportPanel(ref ModuleHost host)
+        : base(host)
     {
-        this.host = host;
     }
 }

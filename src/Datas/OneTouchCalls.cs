@@ -39,11 +39,9 @@ namespace JALBETIX.DP015P2.BaseClass.Datas
     /// A list of call entries with two values of its own. An entry is made the first time its index is
     /// asked for, together with any before it.
     /// </summary>
-    public sealed class OneTouchCallList
+    public sealed class OneTouchCallList : CallValues
     {
         private readonly List<OneTouchCallEntry> entries = new List<OneTouchCallEntry>();
-        private int firstValue;
-        private int secondValue;
 
         public OneTouchCallEntry this[int index]
         {
@@ -61,55 +59,13 @@ namespace JALBETIX.DP015P2.BaseClass.Datas
         {
             return entries.Count;
         }
-
-        public int GetFirstValue()
-        {
-            return firstValue;
-        }
-
-        public void SetFirstValue(int value)
-        {
-            firstValue = value;
-        }
-
-        public int GetSecondValue()
-        {
-            return secondValue;
-        }
-
-        public void SetSecondValue(int value)
-        {
-            secondValue = value;
-        }
     }
 
-    public sealed class OneTouchCallEntry
+    public sealed class OneTouchCallEntry : CallValues
     {
-        private int firstValue;
-        private int secondValue;
         private int value;
         private OneTouchCallTypes type;
         private int extraValue;
-
-        public int GetFirstValue()
-        {
-            return firstValue;
-        }
-
-        public void SetFirstValue(int value)
-        {
-            firstValue = value;
-        }
-
-        public int GetSecondValue()
-        {
-            return secondValue;
-        }
-
-        public void SetSecondValue(int value)
-        {
-            secondValue = value;
-        }
 
         public int GetValue()
         {
@@ -139,6 +95,35 @@ namespace JALBETIX.DP015P2.BaseClass.Datas
         public void SetExtraValue(int value)
         {
             extraValue = value;
+        }
+    }
+
+    /// <summary>
+    /// The two values that a call list and each of its entries carry.
+    /// </summary>
+    public abstract class CallValues
+    {
+        private int firstValue;
+        private int secondValue;
+
+        public int GetFirstValue()
+        {
+            return firstValue;
+        }
+
+        public void SetFirstValue(int value)
+        {
+            firstValue = value;
+        }
+
+        public int GetSecondValue()
+        {
+            return secondValue;
+        }
+
+        public void SetSecondValue(int value)
+        {
+            secondValue = value;
         }
     }
 
