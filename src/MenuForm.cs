@@ -705,11 +705,15 @@ internal void ConfiguresServer(bool value)
 }
 
 /// <summary>
-/// Shows the page of the selected node; a node without a page of its own shows the home page.
+/// Shows the page of the selected node alone; a node without a page of its own shows the home page.
 /// </summary>
 private void OnMenuTreeAfterSelect(object sender, TreeViewEventArgs e)
 {
     Control page = this.PageOf(e.Node) ?? this.homePanel;
+    foreach (Control other in this.splitContainer.Panel1.Controls)
+    {
+        if (other != page) { other.Hide(); }
+    }
     page.Show();
     page.BringToFront();
     if (page == this.setupPage)
@@ -737,6 +741,7 @@ private Control NewOptionsPage()
 {
     if (this.optionsPage != null) { this.optionsPage.Dispose(); }
     this.optionsPage = new OptionsControl(ref context);
+    this.optionsPage.Dock = DockStyle.Fill;
     this.splitContainer.Panel1.Controls.Add(this.optionsPage);
     return this.optionsPage;
 }

@@ -111,4 +111,31 @@ public class DocumentWindowTests
             Assert.Equal(number.Maximum, Ui.All(reopened).OfType<ExNumericUpDown>().Single(box => box.Name == number.Name).Value);
         }
     }
+    [Fact]
+    public void TheSelectedPageIsTheOnlyOneShownAndFitsThePageSide()
+    {
+        using (MainForm form = new MainForm())
+        {
+            form.Show();
+            MenuForm window = Ui.NewDocument(form);
+            TreeView tree = Ui.Find<TreeView>(window);
+            SplitterPanel side = Ui.Find<SplitContainer>(window).Panel1;
+            TreeNode basicInfo = Ui.Node(tree, "Basic information");
+            tree.SelectedNode = basicInfo;
+            Application.DoEvents();
+            CheckBox check = Ui.Find<CheckBox>(Ui.Find<OptionsControl>(window));
+            check.Focus();
+            check.Checked = !check.Checked;
+            tree.Focus();
+            tree.SelectedNode = Ui.Node(tree, "Call");
+            Application.DoEvents();
+            Assert.IsType<SetupEditorPanel>(side.Controls.Cast<Control>().Single(page => page.Visible));
+            Assert.True(side.DisplayRectangle.Width <= side.ClientSize.Width);
+            tree.SelectedNode = basicInfo;
+            Application.DoEvents();
+            OptionsControl reopened = (OptionsControl)side.Controls.Cast<Control>().Single(page => page.Visible);
+            Assert.Equal(check.Checked, Ui.All(reopened).OfType<CheckBox>().Single(box => box.Name == check.Name).Checked);
+            Assert.True(side.DisplayRectangle.Width <= side.ClientSize.Width);
+        }
+    }
 }
