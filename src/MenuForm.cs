@@ -715,7 +715,6 @@ private void OnMenuTreeAfterSelect(object sender, TreeViewEventArgs e)
         if (other != page) { other.Hide(); }
     }
     page.Show();
-    page.BringToFront();
     if (page == this.setupPage)
     {
         // The setup is handed over once the page is loaded, or the page would not show it.
