@@ -717,7 +717,7 @@ private void OnMenuTreeAfterSelect(object sender, TreeViewEventArgs e)
     page.Show();
     if (page == this.setupPage)
     {
-        // The setup is handed over once the page is loaded, or the page would not show it.
+        // The setup is handed over each time the page is shown, so that it shows what the document keeps.
         this.setupPage.SetSetup(this.Document().Setup);
     }
 }

@@ -152,8 +152,7 @@ internal sealed partial class PageXmlHelper
         try
         {
             // Only the base fields are read for extended options.
-            ReadBlock(node, block, (BlockBase)options);
-            return true;
+            return ReadBlock(node, block, (BlockBase)options);
         }
         catch (Exception e)
         {
@@ -175,7 +174,7 @@ internal sealed partial class PageXmlHelper
         string value;
         try
         {
-            ReadBlock(node, block, (BlockBase)options);
+            if (!ReadBlock(node, block, (BlockBase)options)) return false;
             // X and Y are read here whether or not ReadsX/ReadsY are set. Any values the base
             // reader set are overwritten.
             value = ReadNodeValue(node, StringTable.Get(-862988122), string.Empty);
@@ -273,7 +272,7 @@ internal sealed partial class PageXmlHelper
         string value;
         try
         {
-            ReadBlock(node, block, (BlockBase)options);
+            if (!ReadBlock(node, block, (BlockBase)options)) return false;
             if (options.ReadsMode())
             {
                 // Mode and kind have no fallback here, unlike the full reader. An empty value
@@ -736,9 +735,8 @@ internal sealed partial class PageXmlHelper
             byte[] bytes;
             if (TrySerialize(child.Document(), out bytes))
             {
-                WriteFile(owner, bytes, dialog.FileName);
-                // The document takes on the new path after the write.
-                child.Document(dialog.FileName);
+                // The document takes on the new path once the write succeeds.
+                if (WriteFile(owner, bytes, dialog.FileName)) child.Document(dialog.FileName);
                 return;
             }
             MessageNotifier.ShowError(owner, ConfigLookup.GetText(5639));
@@ -751,7 +749,8 @@ internal sealed partial class PageXmlHelper
     /// <param name="owner"></param>
     /// <param name="bytes"></param>
     /// <param name="fileName"></param>
-    private static void WriteFile(Form owner, byte[] bytes, string fileName)
+    /// <returns></returns>
+    private static bool WriteFile(Form owner, byte[] bytes, string fileName)
     {
         try
         {
@@ -762,18 +761,21 @@ internal sealed partial class PageXmlHelper
                 Directory.CreateDirectory(Directory.GetParent(fileName).ToString());
             }
             // FileMode.Create truncates an existing file. A null byte array leaves an empty file.
-            FileStream fileStream = new FileStream(fileName, FileMode.Create);
-            if (bytes != null)
+            using (FileStream fileStream = new FileStream(fileName, FileMode.Create))
             {
-                fileStream.Write(bytes, 0, bytes.Length);
+                if (bytes != null)
+                {
+                    fileStream.Write(bytes, 0, bytes.Length);
+                }
             }
-            fileStream.Close();
+            return true;
         }
         catch (Exception e)
         {
-            // Write errors are shown to the user and not passed back to the caller.
+            // Write errors are shown to the user, and the caller gets false.
             MessageNotifier.ShowError(owner, e.Message.ToString());
         }
+        return false;
     }
 
     /// <summary>
@@ -840,9 +842,10 @@ internal sealed partial class PageXmlHelper
 
                 // Overwrites any existing file. Exceptions anywhere in the export are swallowed,
                 // and the method returns false without a message.
-                FileStream fileStream = new FileStream(fileName, FileMode.Create);
-                fileStream.Write(output, 0, output.Length);
-                fileStream.Close();
+                using (FileStream fileStream = new FileStream(fileName, FileMode.Create))
+                {
+                    fileStream.Write(output, 0, output.Length);
+                }
                 return true;
             }
         }

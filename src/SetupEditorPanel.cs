@@ -98,9 +98,8 @@ using BFDX.Windows.Forms;
             // The instance is kept by reference and CommitSetup writes into it directly. Null is
             // accepted: then nothing is shown and nothing is committed.
             setup = value;
-            // ShowSetup does nothing until the handle exists, and Load only calls
-            // InitializeFields. A setup passed before the panel is loaded is therefore not
-            // displayed until SetSetup is called again.
+            // ShowSetup does nothing until the handle exists; a setup passed before the panel is
+            // loaded is shown by Load.
             ShowSetup();
         }
         #endregion
@@ -112,6 +111,7 @@ using BFDX.Windows.Forms;
         void OnPanelLoad(object sender, EventArgs e)
         {
             InitializeFields();
+            ShowSetup();
         }
 
         /// <summary>

@@ -168,17 +168,20 @@ public class ReaderRuleTests
     }
 
     [Fact]
-    public void ABadNumberFailsTheRead()
+    public void ABadOrMissingNumberFailsTheRead()
     {
         using (MainForm form = new MainForm())
         {
             form.Show();
             XmlDocument xml = Saved(form, Documents.Fill);
             SetAttribute(xml.DocumentElement.SelectSingleNode("Layer"), -862987741, "x");
+            XmlDocument noBlockIndex = Saved(form, Documents.Fill);
+            ((XmlElement)noBlockIndex.DocumentElement.SelectSingleNode("Block")).RemoveAttribute(Name(-862988221));
             using (Dialogs dialogs = new Dialogs())
             {
                 Assert.Null(Open(form, xml));
-                Assert.Single(dialogs.Messages);
+                Assert.Null(Open(form, noBlockIndex));
+                Assert.Equal(2, dialogs.Messages.Count);
             }
         }
     }

@@ -41,4 +41,33 @@ public class SetupPageTests
             Assert.All(rates, rate => Assert.True(rate.Enabled));
         }
     }
+
+    [Fact]
+    public void ASetupGivenBeforeThePageLoadsIsShownAndKeptWhenFocusLeaves()
+    {
+        using (Form form = new Form())
+        {
+            ModuleHost host = new ModuleHost(DeviceCatalog.SortedDevices()[0]);
+            SetupEditorPanel page = new SetupEditorPanel(ref host);
+            Setup setup = new Setup("stored");
+            setup.bnd(15);
+            setup.bng(100);
+            setup.bnh(20);
+            page.SetSetup(setup);
+            TextBox other = new TextBox();
+            form.Controls.Add(other);
+            form.Controls.Add(page);
+            form.Show();
+            Application.DoEvents();
+            TableLayoutPanel table = Ui.Find<TableLayoutPanel>(page);
+            NumericUpDown level = (NumericUpDown)table.GetControlFromPosition(2, 4);
+            Assert.Equal(100m, level.Value);
+            level.Focus();
+            other.Focus();
+            Application.DoEvents();
+            Assert.Equal(15, setup.bnd());
+            Assert.Equal(100, setup.bng());
+            Assert.Equal(20, setup.bnh());
+        }
+    }
 }
