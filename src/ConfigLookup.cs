@@ -16,11 +16,6 @@ public static class ConfigLookup
         return texts.TryGetValue(id, out text) ? text : "#" + id;
     }
 
-    public static string evn(int id)
-    {
-        return GetText(id);
-    }
-
     private static Dictionary<int, string> Load()
     {
         Dictionary<int, string> result = new Dictionary<int, string>();

@@ -44,7 +44,7 @@ public static class DeviceCatalog
 	/// </summary>
 	static DeviceCatalog()
 	{
-		DeviceCatalog.baseDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022297), StringTable.Get(-863022277), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.baseDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022297), StringTable.GetString(-863022277), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -61,7 +61,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, false, false, null, true, true, false);
-		DeviceCatalog.secondaryDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022297), StringTable.Get(-863022319), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.secondaryDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022297), StringTable.GetString(-863022319), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -77,8 +77,8 @@ public static class DeviceCatalog
 			DeviceCodes.ModelE,
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
-		}, StringTable.Get(-863022297), SerialPortNumbered.USB, false, false, null, true, false, false);
-		DeviceCatalog.tertiaryDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022297), StringTable.Get(-863022240), StringTable.Get(-863022326), new Capability[]
+		}, StringTable.GetString(-863022297), SerialPortNumbered.USB, false, false, null, true, false, false);
+		DeviceCatalog.tertiaryDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022297), StringTable.GetString(-863022240), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -94,8 +94,8 @@ public static class DeviceCatalog
 			DeviceCodes.ModelE,
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
-		}, StringTable.Get(-863022297), SerialPortNumbered.None, false, false, null, true, false, true);
-		DeviceCatalog.standardDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022221), StringTable.Get(-863022267), StringTable.Get(-863022326), new Capability[]
+		}, StringTable.GetString(-863022297), SerialPortNumbered.None, false, false, null, true, false, true);
+		DeviceCatalog.standardDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022221), StringTable.GetString(-863022267), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -112,7 +112,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, false, false, null, true, true, false);
-		DeviceCatalog.portDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022221), StringTable.Get(-863022252), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.portDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022221), StringTable.GetString(-863022252), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -128,25 +128,8 @@ public static class DeviceCatalog
 			DeviceCodes.ModelE,
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
-		}, StringTable.Get(-863022221), SerialPortNumbered.None, false, false, null, true, false, true);
-		DeviceCatalog.bridgeDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022169), StringTable.Get(-863022149), StringTable.Get(-863022326), new Capability[]
-		{
-			CapabilityFactory.CreateFirst(),
-			CapabilityFactory.CreateThird(),
-			CapabilityFactory.CreateFourth(),
-			CapabilityFactory.CreateFifth(),
-			CapabilityFactory.CreateSixth()
-		}, true, new DeviceModel[]
-		{
-			DeviceCodes.ModelA,
-			DeviceCodes.ModelB,
-			DeviceCodes.ModelC,
-			DeviceCodes.ModelD,
-			DeviceCodes.ModelE,
-			DeviceCodes.ModelF,
-			DeviceCodes.ModelG
-		}, string.Empty, SerialPortNumbered.None, false, false, null, true, true, true);
-		DeviceCatalog.hubDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022198), StringTable.Get(-863022178), StringTable.Get(-863022326), new Capability[]
+		}, StringTable.GetString(-863022221), SerialPortNumbered.None, false, false, null, true, false, true);
+		DeviceCatalog.bridgeDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022169), StringTable.GetString(-863022149), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -163,7 +146,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, false, false, null, true, true, true);
-		DeviceCatalog.controllerDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022103), StringTable.Get(-863022083), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.hubDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022198), StringTable.GetString(-863022178), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -180,7 +163,24 @@ public static class DeviceCatalog
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, false, false, null, true, true, true);
-		DeviceCatalog.readerDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022132), StringTable.Get(-863022560), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.controllerDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022103), StringTable.GetString(-863022083), StringTable.GetString(-863022326), new Capability[]
+		{
+			CapabilityFactory.CreateFirst(),
+			CapabilityFactory.CreateThird(),
+			CapabilityFactory.CreateFourth(),
+			CapabilityFactory.CreateFifth(),
+			CapabilityFactory.CreateSixth()
+		}, true, new DeviceModel[]
+		{
+			DeviceCodes.ModelA,
+			DeviceCodes.ModelB,
+			DeviceCodes.ModelC,
+			DeviceCodes.ModelD,
+			DeviceCodes.ModelE,
+			DeviceCodes.ModelF,
+			DeviceCodes.ModelG
+		}, string.Empty, SerialPortNumbered.None, false, false, null, true, true, true);
+		DeviceCatalog.readerDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022132), StringTable.GetString(-863022560), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -199,7 +199,7 @@ public static class DeviceCatalog
 		}, string.Empty, SerialPortNumbered.None, false, false, null, true, true, true);
 		// Unlike the profiles above, this one and chipDevice leave out CreateThird from their
 		// capabilities.
-		DeviceCatalog.writerDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022541), StringTable.Get(-863022585), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.writerDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022541), StringTable.GetString(-863022585), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateFourth(),
@@ -215,7 +215,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, false, false, null, true, true, false);
-		DeviceCatalog.chipDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022541), StringTable.Get(-863022570), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.chipDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022541), StringTable.GetString(-863022570), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateFourth(),
@@ -233,7 +233,7 @@ public static class DeviceCatalog
 		}, string.Empty, SerialPortNumbered.None, false, false, null, true, false, true);
 		// This one leaves out CreateFourth, and it uses the second model list that ends with
 		// ModelG.
-		DeviceCatalog.rootCompositeDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022495), StringTable.Get(-863022477), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.rootCompositeDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022495), StringTable.GetString(-863022477), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -248,7 +248,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, true, true, null, true, false, false);
 		// This passes rootCompositeDevice, so it must stay below the assignment of that field.
-		DeviceCatalog.extendedDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022526), StringTable.Get(-863022516), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.extendedDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022526), StringTable.GetString(-863022516), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateSecond(),
 			CapabilityFactory.CreateFourth(),
@@ -261,7 +261,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelM,
 			DeviceCodes.ModelN
 		}, string.Empty, SerialPortNumbered.None, true, false, DeviceCatalog.rootCompositeDevice, false, true, false);
-		DeviceCatalog.altDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022497), StringTable.Get(-863022417), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.altDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022497), StringTable.GetString(-863022417), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -275,8 +275,8 @@ public static class DeviceCatalog
 			DeviceCodes.ModelJ,
 			DeviceCodes.ModelK,
 			DeviceCodes.ModelG
-		}, StringTable.Get(-863022497), SerialPortNumbered.USB, true, true, null, true, true, false);
-		DeviceCatalog.serialDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022495), StringTable.Get(-863022402), StringTable.Get(-863022326), new Capability[]
+		}, StringTable.GetString(-863022497), SerialPortNumbered.USB, true, true, null, true, true, false);
+		DeviceCatalog.serialDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022495), StringTable.GetString(-863022402), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -290,8 +290,8 @@ public static class DeviceCatalog
 			DeviceCodes.ModelJ,
 			DeviceCodes.ModelK,
 			DeviceCodes.ModelG
-		}, StringTable.Get(-863022495), SerialPortNumbered.None, true, true, null, true, true, true);
-		DeviceCatalog.recoveryDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022455), StringTable.Get(-863022434), StringTable.Get(-863022326), new Capability[]
+		}, StringTable.GetString(-863022495), SerialPortNumbered.None, true, true, null, true, true, true);
+		DeviceCatalog.recoveryDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022455), StringTable.GetString(-863022434), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -306,7 +306,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelK,
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, true, true, null, true, false, true);
-		DeviceCatalog.bootDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022359), StringTable.Get(-863022342), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.bootDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022359), StringTable.GetString(-863022342), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -321,7 +321,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelK,
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, true, true, null, true, true, true);
-		DeviceCatalog.firmwareDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022395), StringTable.Get(-863022372), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.firmwareDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022395), StringTable.GetString(-863022372), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -335,8 +335,8 @@ public static class DeviceCatalog
 			DeviceCodes.ModelJ,
 			DeviceCodes.ModelK,
 			DeviceCodes.ModelG
-		}, StringTable.Get(-863022497), SerialPortNumbered.None, true, true, null, true, false, true);
-		DeviceCatalog.serviceDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022526), StringTable.Get(-863021777), StringTable.Get(-863022326), new Capability[]
+		}, StringTable.GetString(-863022497), SerialPortNumbered.None, true, true, null, true, false, true);
+		DeviceCatalog.serviceDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022526), StringTable.GetString(-863021777), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateSecond(),
 			CapabilityFactory.CreateFourth(),
@@ -348,8 +348,8 @@ public static class DeviceCatalog
 			DeviceCodes.ModelC,
 			DeviceCodes.ModelM,
 			DeviceCodes.ModelN
-		}, StringTable.Get(-863022526), SerialPortNumbered.USB, true, false, DeviceCatalog.rootCompositeDevice, false, false, false);
-		DeviceCatalog.loaderDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863022526), StringTable.Get(-863021762), StringTable.Get(-863022326), new Capability[]
+		}, StringTable.GetString(-863022526), SerialPortNumbered.USB, true, false, DeviceCatalog.rootCompositeDevice, false, false, false);
+		DeviceCatalog.loaderDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863022526), StringTable.GetString(-863021762), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateSecond(),
 			CapabilityFactory.CreateFourth(),
@@ -361,10 +361,10 @@ public static class DeviceCatalog
 			DeviceCodes.ModelC,
 			DeviceCodes.ModelM,
 			DeviceCodes.ModelN
-		}, StringTable.Get(-863022526), SerialPortNumbered.None, true, false, DeviceCatalog.rootCompositeDevice, false, false, true);
+		}, StringTable.GetString(-863022526), SerialPortNumbered.None, true, false, DeviceCatalog.rootCompositeDevice, false, false, true);
 		// This passes baseDevice, so it must stay below the assignment of that field. The same
 		// applies to scanDevice and monitorDevice.
-		DeviceCatalog.probeDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863021815), StringTable.Get(-863021795), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.probeDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863021815), StringTable.GetString(-863021795), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -381,7 +381,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, false, false, DeviceCatalog.baseDevice, true, true, false);
-		DeviceCatalog.scanDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863021815), StringTable.Get(-863021716), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.scanDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863021815), StringTable.GetString(-863021716), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -397,8 +397,8 @@ public static class DeviceCatalog
 			DeviceCodes.ModelE,
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
-		}, StringTable.Get(-863021815), SerialPortNumbered.USB, false, false, DeviceCatalog.baseDevice, true, false, false);
-		DeviceCatalog.monitorDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863021815), StringTable.Get(-863021697), StringTable.Get(-863022326), new Capability[]
+		}, StringTable.GetString(-863021815), SerialPortNumbered.USB, false, false, DeviceCatalog.baseDevice, true, false, false);
+		DeviceCatalog.monitorDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863021815), StringTable.GetString(-863021697), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -414,8 +414,8 @@ public static class DeviceCatalog
 			DeviceCodes.ModelE,
 			DeviceCodes.ModelF,
 			DeviceCodes.ModelG
-		}, StringTable.Get(-863021815), SerialPortNumbered.None, false, false, DeviceCatalog.baseDevice, true, false, true);
-		DeviceCatalog.sensorDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863021746), StringTable.Get(-863021662), StringTable.Get(-863022326), new Capability[]
+		}, StringTable.GetString(-863021815), SerialPortNumbered.None, false, false, DeviceCatalog.baseDevice, true, false, true);
+		DeviceCatalog.sensorDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863021746), StringTable.GetString(-863021662), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -434,7 +434,7 @@ public static class DeviceCatalog
 		}, string.Empty, SerialPortNumbered.None, false, false, null, true, true, true);
 		// This passes rootCompositeDevice, so it must stay below the assignment of that field. The
 		// same applies to diagnosticDevice.
-		DeviceCatalog.modemDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863021651), StringTable.Get(-863021634), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.modemDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863021651), StringTable.GetString(-863021634), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -448,7 +448,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelK,
 			DeviceCodes.ModelG
 		}, string.Empty, SerialPortNumbered.None, true, true, DeviceCatalog.rootCompositeDevice, true, true, false);
-		DeviceCatalog.diagnosticDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.Get(-863021651), StringTable.Get(-863021687), StringTable.Get(-863022326), new Capability[]
+		DeviceCatalog.diagnosticDevice = new DeviceProfile(DeviceCatalog.CreateDeviceInfo(), StringTable.GetString(-863021651), StringTable.GetString(-863021687), StringTable.GetString(-863022326), new Capability[]
 		{
 			CapabilityFactory.CreateFirst(),
 			CapabilityFactory.CreateThird(),
@@ -461,7 +461,7 @@ public static class DeviceCatalog
 			DeviceCodes.ModelJ,
 			DeviceCodes.ModelK,
 			DeviceCodes.ModelG
-		}, StringTable.Get(-863021651), SerialPortNumbered.None, true, true, DeviceCatalog.rootCompositeDevice, true, false, true);
+		}, StringTable.GetString(-863021651), SerialPortNumbered.None, true, true, DeviceCatalog.rootCompositeDevice, true, false, true);
 		// This must stay last. BuildDeviceList reads the static fields, and any field assigned
 		// after this call would be captured as null.
 		DeviceCatalog.devices = DeviceCatalog.BuildDeviceList();
@@ -610,9 +610,9 @@ public static class DeviceCatalog
 	{
 		return new BFDX.IO.USB.DeviceInfo
 		{
-			ClassGuid = new Guid(StringTable.Get(-863021672)),
-			InterfaceClassGuid = new Guid(StringTable.Get(-863021627)),
-			DeviceID = StringTable.Get(-863022026)
+			ClassGuid = new Guid(StringTable.GetString(-863021672)),
+			InterfaceClassGuid = new Guid(StringTable.GetString(-863021627)),
+			DeviceID = StringTable.GetString(-863022026)
 		};
 	}
 	/// <summary>
@@ -859,7 +859,7 @@ public static class DeviceCatalog
 	/// </summary>
 	internal static string DescribeCode(string memoryModelCode)
 	{
-		string result = StringTable.Get(-863022066);
+		string result = StringTable.GetString(-863022066);
 		DeviceModel memoryModel = DeviceCatalog.ResolveCode(memoryModelCode);
 		if (memoryModel.Code == DeviceCodes.ModelA.Code)
 		{

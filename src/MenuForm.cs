@@ -17,28 +17,28 @@ this.menuTree.Nodes.Clear();
 this.rootNode = new TreeNode(this.context.GetProfile().GetProduct().GetVersionInfo().ProductName);
 // Each page's Name key is how RefreshMenuTree finds it again. Keep the same StringTable entry at
 // creation and at lookup, or presence checks and removals will miss the node.
-this.rootNode.Name = StringTable.Get(-862993051);
+this.rootNode.Name = StringTable.GetString(-862993051);
 
 // Root children are added in a fixed order. The insert positions in RefreshMenuTree count on that
 // order.
 if (this.context.GetProfile().GetFeatures().HasBasicInfo())
 {
     this.basicInfoNode = new TreeNode(ConfigLookup.GetText(1281));
-    this.basicInfoNode.Name = StringTable.Get(-862993086);
+    this.basicInfoNode.Name = StringTable.GetString(-862993086);
     this.rootNode.Nodes.Add(this.basicInfoNode);
 }
 
 if (this.context.GetProfile().GetFeatures().HasFileTypes())
 {
     this.fileTypeNode = new TreeNode(ConfigLookup.GetText(1282));
-    this.fileTypeNode.Name = StringTable.Get(-862993060);
+    this.fileTypeNode.Name = StringTable.GetString(-862993060);
     this.rootNode.Nodes.Add(this.fileTypeNode);
 }
 
 if (this.context.GetProfile().GetFeatures().HasLog())
 {
     this.logNode = new TreeNode(ConfigLookup.GetText(1313));
-    this.logNode.Name = StringTable.Get(-862992967);
+    this.logNode.Name = StringTable.GetString(-862992967);
     // The icon is set for both states so it stays the same when the node is selected. The value is
     // an index into the tree's image list.
     this.logNode.ImageIndex = 2;
@@ -49,7 +49,7 @@ if (this.context.GetProfile().GetFeatures().HasLog())
 if (this.context.GetProfile().GetFeatures().HasSettings())
 {
     this.settingsNode = new TreeNode(ConfigLookup.GetText(4353));
-    this.settingsNode.Name = StringTable.Get(-862993004);
+    this.settingsNode.Name = StringTable.GetString(-862993004);
     this.rootNode.Nodes.Add(this.settingsNode);
     
     // The sub pages depend on three separate feature sets: general, communication and storage. Any
@@ -57,22 +57,22 @@ if (this.context.GetProfile().GetFeatures().HasSettings())
     if (this.context.GetProfile().GetFeatures().IsEnabled())
     {
         // The label is two lookup texts joined by a StringTable separator.
-        this.softwareSettingsNode = new TreeNode(ConfigLookup.GetText(3707) + StringTable.Get(-863015014) + ConfigLookup.GetText(3706));
-        this.softwareSettingsNode.Name = StringTable.Get(-862992906);
+        this.softwareSettingsNode = new TreeNode(ConfigLookup.GetText(3707) + StringTable.GetString(-863015014) + ConfigLookup.GetText(3706));
+        this.softwareSettingsNode.Name = StringTable.GetString(-862992906);
         this.settingsNode.Nodes.Add(this.softwareSettingsNode);
     }
     
     if (this.context.GetProfile().GetCommunicationFeatures().IsEnabled())
     {
-        this.dataCommunicationNode = new TreeNode(ConfigLookup.GetText(3708) + StringTable.Get(-863014942));
-        this.dataCommunicationNode.Name = StringTable.Get(-862992948);
+        this.dataCommunicationNode = new TreeNode(ConfigLookup.GetText(3708) + StringTable.GetString(-863014942));
+        this.dataCommunicationNode.Name = StringTable.GetString(-862992948);
         this.settingsNode.Nodes.Add(this.dataCommunicationNode);
     }
     
     if (this.context.GetProfile().GetStorageFeatures().IsEnabled())
     {
         this.dataStorageNode = new TreeNode(ConfigLookup.GetText(3719));
-        this.dataStorageNode.Name = StringTable.Get(-862993371);
+        this.dataStorageNode.Name = StringTable.GetString(-862993371);
         this.settingsNode.Nodes.Add(this.dataStorageNode);
     }
 }
@@ -80,7 +80,7 @@ if (this.context.GetProfile().GetFeatures().HasSettings())
 if (this.context.GetProfile().GetFeatures().HasCamera())
 {
     this.cameraNode = new TreeNode(ConfigLookup.GetText(1283));
-    this.cameraNode.Name = StringTable.Get(-862993406);
+    this.cameraNode.Name = StringTable.GetString(-862993406);
     this.rootNode.Nodes.Add(this.cameraNode);
 }
 
@@ -89,27 +89,27 @@ if (this.context.GetProfile().GetFeatures().HasCamera())
 if (this.showSummary)
 {
     this.summaryNode = new TreeNode(ConfigLookup.GetText(1310));
-    this.summaryNode.Name = StringTable.Get(-862993383);
+    this.summaryNode.Name = StringTable.GetString(-862993383);
     this.rootNode.Nodes.Add(this.summaryNode);
 }
 
 if (this.context.GetProfile().GetFeatures().HasCommunication())
 {
     this.communicationNode = new TreeNode(ConfigLookup.GetText(1314));
-    this.communicationNode.Name = StringTable.Get(-862993289);
+    this.communicationNode.Name = StringTable.GetString(-862993289);
     this.rootNode.Nodes.Add(this.communicationNode);
     
     if (this.context.GetProfile().GetFeatures().HasSms())
     {
         this.smsNode = new TreeNode(ConfigLookup.GetText(1311));
-        this.smsNode.Name = StringTable.Get(-862993328);
+        this.smsNode.Name = StringTable.GetString(-862993328);
         this.communicationNode.Nodes.Add(this.smsNode);
     }
     
     if (this.context.GetProfile().GetFeatures().HasCall())
     {
         this.callNode = new TreeNode(ConfigLookup.GetText(1316));
-        this.callNode.Name = StringTable.Get(-862993242);
+        this.callNode.Name = StringTable.GetString(-862993242);
         this.communicationNode.Nodes.Add(this.callNode);
     }
 }
@@ -117,20 +117,20 @@ if (this.context.GetProfile().GetFeatures().HasCommunication())
 if (this.context.GetProfile().GetFeatures().HasSensors())
 {
     this.sensorNode = new TreeNode(ConfigLookup.GetText(1286));
-    this.sensorNode.Name = StringTable.Get(-862993280);
+    this.sensorNode.Name = StringTable.GetString(-862993280);
     this.rootNode.Nodes.Add(this.sensorNode);
     
     if (this.context.GetProfile().GetFeatures().HasHornCount())
     {
         this.hornCountNode = new TreeNode(ConfigLookup.GetText(1318));
-        this.hornCountNode.Name = StringTable.Get(-862993250);
+        this.hornCountNode.Name = StringTable.GetString(-862993250);
         this.sensorNode.Nodes.Add(this.hornCountNode);
     }
     
     if (this.context.GetProfile().GetFeatures().HasIdleTime())
     {
         this.idleTimeNode = new TreeNode(ConfigLookup.GetText(1319));
-        this.idleTimeNode.Name = StringTable.Get(-862993158);
+        this.idleTimeNode.Name = StringTable.GetString(-862993158);
         this.sensorNode.Nodes.Add(this.idleTimeNode);
     }
 }
@@ -138,7 +138,7 @@ if (this.context.GetProfile().GetFeatures().HasSensors())
 if (this.context.GetProfile().GetFeatures().HasRecording())
 {
     this.recordingNode = new TreeNode(ConfigLookup.GetText(1288));
-    this.recordingNode.Name = StringTable.Get(-862993193);
+    this.recordingNode.Name = StringTable.GetString(-862993193);
     this.rootNode.Nodes.Add(this.recordingNode);
 }
 
@@ -147,7 +147,7 @@ if (this.context.GetProfile().GetFeatures().HasBluetooth())
     if (this.context.GetProfile().GetFeatures().HasBluetoothMode() || this.context.GetProfile().GetFeatures().HasBluetoothMode())
     {
         this.bluetoothNode = new TreeNode(ConfigLookup.GetText(1290));
-        this.bluetoothNode.Name = StringTable.Get(-862992595);
+        this.bluetoothNode.Name = StringTable.GetString(-862992595);
         this.rootNode.Nodes.Add(this.bluetoothNode);
     }
 }
@@ -155,7 +155,7 @@ if (this.context.GetProfile().GetFeatures().HasBluetooth())
 if (this.context.GetProfile().GetFeatures().HasWifi())
 {
     this.wifiNode = new TreeNode(ConfigLookup.GetText(1293));
-    this.wifiNode.Name = StringTable.Get(-862992629);
+    this.wifiNode.Name = StringTable.GetString(-862992629);
     this.rootNode.Nodes.Add(this.wifiNode);
 }
 
@@ -163,7 +163,7 @@ if (this.context.GetProfile().GetFeatures().HasWifi())
 if (this.showReports)
 {
     this.reportNode = new TreeNode(ConfigLookup.GetText(1328));
-    this.reportNode.Name = StringTable.Get(-862992538);
+    this.reportNode.Name = StringTable.GetString(-862992538);
     this.rootNode.Nodes.Add(this.reportNode);
 }
 
@@ -172,27 +172,27 @@ if (this.showReports)
 if (this.context.GetProfile().GetFeatures().HasContactorState() || this.context.GetProfile().GetFeatures().HasOutputVoltage() || this.context.GetProfile().GetFeatures().HasSignalState())
 {
     this.stateGroupNode = new TreeNode(ConfigLookup.GetText(6494));
-    this.stateGroupNode.Name = StringTable.Get(-862992515);
+    this.stateGroupNode.Name = StringTable.GetString(-862992515);
     this.rootNode.Nodes.Add(this.stateGroupNode);
     
     if (this.context.GetProfile().GetFeatures().HasContactorState())
     {
         this.contactorStateNode = new TreeNode(ConfigLookup.GetText(6401));
-        this.contactorStateNode.Name = StringTable.Get(-862992553);
+        this.contactorStateNode.Name = StringTable.GetString(-862992553);
         this.stateGroupNode.Nodes.Add(this.contactorStateNode);
     }
     
     if (this.context.GetProfile().GetFeatures().HasOutputVoltage())
     {
         this.outputVoltageNode = new TreeNode(ConfigLookup.GetText(6402));
-        this.outputVoltageNode.Name = StringTable.Get(-862992461);
+        this.outputVoltageNode.Name = StringTable.GetString(-862992461);
         this.stateGroupNode.Nodes.Add(this.outputVoltageNode);
     }
     
     if (this.context.GetProfile().GetFeatures().HasSignalState())
     {
         this.signalStateNode = new TreeNode(ConfigLookup.GetText(6403));
-        this.signalStateNode.Name = StringTable.Get(-862992500);
+        this.signalStateNode.Name = StringTable.GetString(-862992500);
         this.stateGroupNode.Nodes.Add(this.signalStateNode);
     }
 }
@@ -202,13 +202,13 @@ if (this.context.GetProfile().GetFeatures().HasContactorState() || this.context.
 if (this.context.GetProfile().GetFeatures().HasCpuId() || this.context.GetProfile().GetFeatures().HasTemporaryLock() || this.context.GetProfile().GetFeatures().HasPowerLossRecovery() || this.context.GetProfile().GetFeatures().HasDefaultPassword() || this.context.GetProfile().GetFeatures().HasIdCardPassword() || this.context.GetProfile().GetFeatures().HasDataTransfer() || this.context.GetProfile().GetFeatures().HasLockedDevice() || this.context.GetProfile().GetFeatures().HasIdleDevice())
 {
     this.pinGroupNode = new TreeNode(ConfigLookup.GetText(6495));
-    this.pinGroupNode.Name = StringTable.Get(-862992402);
+    this.pinGroupNode.Name = StringTable.GetString(-862992402);
     this.rootNode.Nodes.Add(this.pinGroupNode);
     
     if (this.context.GetProfile().GetFeatures().HasCpuId())
     {
         this.cpuIdNode = new TreeNode(ConfigLookup.GetText(6434));
-        this.cpuIdNode.Name = StringTable.Get(-862992447);
+        this.cpuIdNode.Name = StringTable.GetString(-862992447);
         this.pinGroupNode.Nodes.Add(this.cpuIdNode);
     }
     
@@ -217,20 +217,20 @@ if (this.context.GetProfile().GetFeatures().HasCpuId() || this.context.GetProfil
     if (this.context.GetProfile().GetFeatures().HasTemporaryLock() || this.context.GetProfile().GetFeatures().HasPowerLossRecovery())
     {
         this.handleGroupNode = new TreeNode(ConfigLookup.GetText(6534));
-        this.handleGroupNode.Name = StringTable.Get(-862992862);
+        this.handleGroupNode.Name = StringTable.GetString(-862992862);
         this.pinGroupNode.Nodes.Add(this.handleGroupNode);
         
         if (this.context.GetProfile().GetFeatures().HasTemporaryLock())
         {
             this.temporaryLockNode = new TreeNode(ConfigLookup.GetText(6435));
-            this.temporaryLockNode.Name = StringTable.Get(-862992893);
+            this.temporaryLockNode.Name = StringTable.GetString(-862992893);
             this.handleGroupNode.Nodes.Add(this.temporaryLockNode);
         }
         
         if (this.context.GetProfile().GetFeatures().HasPowerLossRecovery())
         {
             this.powerLossRecoveryNode = new TreeNode(ConfigLookup.GetText(6436));
-            this.powerLossRecoveryNode.Name = StringTable.Get(-862992798);
+            this.powerLossRecoveryNode.Name = StringTable.GetString(-862992798);
             this.handleGroupNode.Nodes.Add(this.powerLossRecoveryNode);
         }
     }
@@ -240,20 +240,20 @@ if (this.context.GetProfile().GetFeatures().HasCpuId() || this.context.GetProfil
         // Display texts repeat across nodes, and this label is reused for several of them. The
         // Name key is what tells them apart.
         this.passwordGroupNode = new TreeNode(ConfigLookup.GetText(6535));
-        this.passwordGroupNode.Name = StringTable.Get(-862992769);
+        this.passwordGroupNode.Name = StringTable.GetString(-862992769);
         this.pinGroupNode.Nodes.Add(this.passwordGroupNode);
         
         if (this.context.GetProfile().GetFeatures().HasDefaultPassword())
         {
             this.defaultPasswordNode = new TreeNode(ConfigLookup.GetText(6535));
-            this.defaultPasswordNode.Name = StringTable.Get(-862992804);
+            this.defaultPasswordNode.Name = StringTable.GetString(-862992804);
             this.passwordGroupNode.Nodes.Add(this.defaultPasswordNode);
         }
         
         if (this.context.GetProfile().GetFeatures().HasIdCardPassword())
         {
             this.idCardPasswordNode = new TreeNode(ConfigLookup.GetText(6438));
-            this.idCardPasswordNode.Name = StringTable.Get(-862992711);
+            this.idCardPasswordNode.Name = StringTable.GetString(-862992711);
             this.passwordGroupNode.Nodes.Add(this.idCardPasswordNode);
         }
     }
@@ -261,21 +261,21 @@ if (this.context.GetProfile().GetFeatures().HasCpuId() || this.context.GetProfil
     if (this.context.GetProfile().GetFeatures().HasDataTransfer())
     {
         this.dataTransferNode = new TreeNode(ConfigLookup.GetText(6439));
-        this.dataTransferNode.Name = StringTable.Get(-862992743);
+        this.dataTransferNode.Name = StringTable.GetString(-862992743);
         this.pinGroupNode.Nodes.Add(this.dataTransferNode);
     }
     
     if (this.context.GetProfile().GetFeatures().HasLockedDevice())
     {
         this.lockedDeviceNode = new TreeNode(ConfigLookup.GetText(6440));
-        this.lockedDeviceNode.Name = StringTable.Get(-862992646);
+        this.lockedDeviceNode.Name = StringTable.GetString(-862992646);
         this.pinGroupNode.Nodes.Add(this.lockedDeviceNode);
     }
     
     if (this.context.GetProfile().GetFeatures().HasIdleDevice())
     {
         this.idleDeviceNode = new TreeNode(ConfigLookup.GetText(6441));
-        this.idleDeviceNode.Name = StringTable.Get(-862992684);
+        this.idleDeviceNode.Name = StringTable.GetString(-862992684);
         this.pinGroupNode.Nodes.Add(this.idleDeviceNode);
     }
 }
@@ -284,13 +284,13 @@ if (this.context.GetProfile().GetFeatures().HasCpuId() || this.context.GetProfil
 if (this.context.GetProfile().GetFeatures().HasContactorControl() || this.context.GetProfile().GetFeatures().HasHandleControl() || this.context.GetProfile().GetFeatures().HasTransferLock() || this.context.GetProfile().GetFeatures().HasTransferHandle() || this.context.GetProfile().GetFeatures().HasRemoteRestart() || this.context.GetProfile().GetFeatures().HasCameraSetup() || this.context.GetProfile().GetFeatures().HasFormatStorage())
 {
     this.commandGroupNode = new TreeNode(ConfigLookup.GetText(6496));
-    this.commandGroupNode.Name = StringTable.Get(-862979785);
+    this.commandGroupNode.Name = StringTable.GetString(-862979785);
     this.rootNode.Nodes.Add(this.commandGroupNode);
     
     if (this.context.GetProfile().GetFeatures().HasContactorControl())
     {
         this.contactorControlNode = new TreeNode(ConfigLookup.GetText(6504));
-        this.contactorControlNode.Name = StringTable.Get(-862979830);
+        this.contactorControlNode.Name = StringTable.GetString(-862979830);
         this.commandGroupNode.Nodes.Add(this.contactorControlNode);
     }
     
@@ -298,30 +298,30 @@ if (this.context.GetProfile().GetFeatures().HasContactorControl() || this.contex
     {
         // This shares its label with handleGroupNode under the pin group but has its own Name key.
         this.handleControlGroupNode = new TreeNode(ConfigLookup.GetText(6534));
-        this.handleControlGroupNode.Name = StringTable.Get(-862979741);
+        this.handleControlGroupNode.Name = StringTable.GetString(-862979741);
         this.commandGroupNode.Nodes.Add(this.handleControlGroupNode);
         this.handleControlNode = new TreeNode(ConfigLookup.GetText(6505));
-        this.handleControlNode.Name = StringTable.Get(-862979716);
+        this.handleControlNode.Name = StringTable.GetString(-862979716);
         this.handleControlGroupNode.Nodes.Add(this.handleControlNode);
     }
     
     if (this.context.GetProfile().GetFeatures().HasTransferLock() || this.context.GetProfile().GetFeatures().HasTransferHandle())
     {
         this.transferGroupNode = new TreeNode(ConfigLookup.GetText(6535));
-        this.transferGroupNode.Name = StringTable.Get(-862979755);
+        this.transferGroupNode.Name = StringTable.GetString(-862979755);
         this.commandGroupNode.Nodes.Add(this.transferGroupNode);
         
         if (this.context.GetProfile().GetFeatures().HasTransferLock())
         {
             this.transferLockNode = new TreeNode(ConfigLookup.GetText(6535));
-            this.transferLockNode.Name = StringTable.Get(-862979658);
+            this.transferLockNode.Name = StringTable.GetString(-862979658);
             this.transferGroupNode.Nodes.Add(this.transferLockNode);
         }
         
         if (this.context.GetProfile().GetFeatures().HasTransferHandle())
         {
             this.transferHandleNode = new TreeNode(ConfigLookup.GetText(6438));
-            this.transferHandleNode.Name = StringTable.Get(-862979697);
+            this.transferHandleNode.Name = StringTable.GetString(-862979697);
             this.transferGroupNode.Nodes.Add(this.transferHandleNode);
         }
     }
@@ -329,21 +329,21 @@ if (this.context.GetProfile().GetFeatures().HasContactorControl() || this.contex
     if (this.context.GetProfile().GetFeatures().HasRemoteRestart())
     {
         this.remoteRestartNode = new TreeNode(ConfigLookup.GetText(6508));
-        this.remoteRestartNode.Name = StringTable.Get(-862979605);
+        this.remoteRestartNode.Name = StringTable.GetString(-862979605);
         this.commandGroupNode.Nodes.Add(this.remoteRestartNode);
     }
     
     if (this.context.GetProfile().GetFeatures().HasCameraSetup())
     {
         this.cameraSetupNode = new TreeNode(ConfigLookup.GetText(6509));
-        this.cameraSetupNode.Name = StringTable.Get(-862979648);
+        this.cameraSetupNode.Name = StringTable.GetString(-862979648);
         this.commandGroupNode.Nodes.Add(this.cameraSetupNode);
     }
     
     if (this.context.GetProfile().GetFeatures().HasFormatStorage())
     {
         this.formatStorageNode = new TreeNode(ConfigLookup.GetText(6510));
-        this.formatStorageNode.Name = StringTable.Get(-862979618);
+        this.formatStorageNode.Name = StringTable.GetString(-862979618);
         this.commandGroupNode.Nodes.Add(this.formatStorageNode);
     }
 }
@@ -351,7 +351,7 @@ if (this.context.GetProfile().GetFeatures().HasContactorControl() || this.contex
 if (this.context.GetProfile().GetFeatures().HasVersion())
 {
     this.versionNode = new TreeNode(ConfigLookup.GetText(8194));
-    this.versionNode.Name = StringTable.Get(-862980043);
+    this.versionNode.Name = StringTable.GetString(-862980043);
     this.versionNode.ImageIndex = 13;
     this.versionNode.SelectedImageIndex = 13;
     this.rootNode.Nodes.Add(this.versionNode);
@@ -360,14 +360,14 @@ if (this.context.GetProfile().GetFeatures().HasVersion())
 if (this.context.GetProfile().GetFeatures().HasAbout())
 {
     this.aboutNode = new TreeNode(ConfigLookup.GetText(8192));
-    this.aboutNode.Name = StringTable.Get(-862980087);
+    this.aboutNode.Name = StringTable.GetString(-862980087);
     this.rootNode.Nodes.Add(this.aboutNode);
 }
 
 if (this.context.GetProfile().GetFeatures().HasVideoMonitor())
 {
     this.videoMonitorNode = new TreeNode(ConfigLookup.GetText(4133));
-    this.videoMonitorNode.Name = StringTable.Get(-862979999);
+    this.videoMonitorNode.Name = StringTable.GetString(-862979999);
     this.rootNode.Nodes.Add(this.videoMonitorNode);
 }
 }
@@ -410,7 +410,7 @@ void RefreshMenuTree()
     // The summary page is found by its Name key, the same entry used when it is created.
     if ((!this.showSummary))
     {foreach (TreeNode this_tn in this.rootNode.Nodes)
-    {if ((this_tn.Name == StringTable.Get(-862993383)))
+    {if ((this_tn.Name == StringTable.GetString(-862993383)))
     {
         // The loop breaks right after Remove so it does not keep enumerating a collection that has
         // just changed.
@@ -420,15 +420,15 @@ void RefreshMenuTree()
     else
     {var add = false;
         foreach (TreeNode this_tn in this.rootNode.Nodes)
-        {if ((this_tn.Name == StringTable.Get(-862993383)))
-        {Logger.Write(StringTable.Get(-862980030));
+        {if ((this_tn.Name == StringTable.GetString(-862993383)))
+        {Logger.Write(StringTable.GetString(-862980030));
             add = true;
             break;}}
         
         if ((!add))
-        {Logger.Write(StringTable.Get(-862980019));
+        {Logger.Write(StringTable.GetString(-862980019));
             this.summaryNode = new TreeNode(ConfigLookup.GetText(1310));
-            this.summaryNode.Name = StringTable.Get(-862993383);
+            this.summaryNode.Name = StringTable.GetString(-862993383);
             // The position counts from zero among the root's children. It moves one place down
             // when the camera page exists. With a camera, idx is 4 and the summary becomes the
             // fifth child.
@@ -453,35 +453,35 @@ void RefreshMenuTree()
         // 添加设置普通配置页面
         var add = false;
         foreach (TreeNode this_tn in this.rootNode.Nodes)
-        {if ((this_tn.Name == StringTable.Get(-862993004)))
-        {Logger.Write(StringTable.Get(-862980001));
+        {if ((this_tn.Name == StringTable.GetString(-862993004)))
+        {Logger.Write(StringTable.GetString(-862980001));
             add = true;
             break;}}
         
         if ((!add))
-        {Logger.Write(StringTable.Get(-862979918));
+        {Logger.Write(StringTable.GetString(-862979918));
             this.settingsNode = new TreeNode(ConfigLookup.GetText(4353));
-            this.settingsNode.Name = StringTable.Get(-862993004);
+            this.settingsNode.Name = StringTable.GetString(-862993004);
             // The settings page is always re-inserted as the fourth root child, at index 3.
             this.rootNode.Nodes.Insert(3, this.settingsNode);
             if (this.context.GetProfile().GetFeatures().IsEnabled())
             {
-                this.softwareSettingsNode = new TreeNode(ConfigLookup.GetText(3707) + StringTable.Get(-863015014) + ConfigLookup.GetText(3706));
-                this.softwareSettingsNode.Name = StringTable.Get(-862992906);
+                this.softwareSettingsNode = new TreeNode(ConfigLookup.GetText(3707) + StringTable.GetString(-863015014) + ConfigLookup.GetText(3706));
+                this.softwareSettingsNode.Name = StringTable.GetString(-862992906);
                 this.settingsNode.Nodes.Add(this.softwareSettingsNode);
             }
             
             if (this.context.GetProfile().GetCommunicationFeatures().IsEnabled())
             {
-                this.dataCommunicationNode = new TreeNode(ConfigLookup.GetText(3708) + StringTable.Get(-862979968));
-                this.dataCommunicationNode.Name = StringTable.Get(-862992948);
+                this.dataCommunicationNode = new TreeNode(ConfigLookup.GetText(3708) + StringTable.GetString(-862979968));
+                this.dataCommunicationNode.Name = StringTable.GetString(-862992948);
                 this.settingsNode.Nodes.Add(this.dataCommunicationNode);
             }
             
             if (this.context.GetProfile().GetStorageFeatures().IsEnabled())
             {
-                this.dataStorageNode = new TreeNode(ConfigLookup.GetText(3708) + StringTable.Get(-862979956));
-                this.dataStorageNode.Name = StringTable.Get(-862993371);
+                this.dataStorageNode = new TreeNode(ConfigLookup.GetText(3708) + StringTable.GetString(-862979956));
+                this.dataStorageNode.Name = StringTable.GetString(-862993371);
                 this.settingsNode.Nodes.Add(this.dataStorageNode);
             }
             
@@ -503,7 +503,7 @@ void RefreshMenuTree()
     {
         // 移除设置普通配置页面
         foreach (TreeNode this_tn in this.rootNode.Nodes)
-        {if ((this_tn.Name == StringTable.Get(-862993004)))
+        {if ((this_tn.Name == StringTable.GetString(-862993004)))
         {
             // Only the tree node is removed. The server panels already added to Panel1 stay there,
             // hidden.
@@ -514,7 +514,7 @@ void RefreshMenuTree()
     
     if ((!this.showReports))
     {foreach (TreeNode this_tn in this.rootNode.Nodes)
-    {if ((this_tn.Name == StringTable.Get(-862992538)))
+    {if ((this_tn.Name == StringTable.GetString(-862992538)))
     {
         this.rootNode.Nodes.Remove(this_tn);
         break;}}
@@ -522,15 +522,15 @@ void RefreshMenuTree()
     else
     {var add = false;
         foreach (TreeNode this_tn in this.rootNode.Nodes)
-        {if ((this_tn.Name == StringTable.Get(-862992538)))
-        {Logger.Write(StringTable.Get(-862979941));
+        {if ((this_tn.Name == StringTable.GetString(-862992538)))
+        {Logger.Write(StringTable.GetString(-862979941));
             add = true;
             break;}}
         
         if ((!add))
-        {Logger.Write(StringTable.Get(-862979861));
+        {Logger.Write(StringTable.GetString(-862979861));
             this.reportNode = new TreeNode(ConfigLookup.GetText(1328));
-            this.reportNode.Name = StringTable.Get(-862992538);
+            this.reportNode.Name = StringTable.GetString(-862992538);
             // The report page goes at index 9, or 10 when the camera page exists. This keeps it in
             // its built position relative to the pages before it.
             int idx = 9;

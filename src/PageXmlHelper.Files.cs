@@ -34,11 +34,11 @@ internal sealed partial class PageXmlHelper
         try
         {
             string value = null;
-            XmlNodeList pageNodes = root.SelectNodes(StringTable.Get(-862988257));
+            XmlNodeList pageNodes = root.SelectNodes(StringTable.GetString(-862988257));
             int flaggedCount = 0;
             foreach (XmlNode pageNode in pageNodes)
             {
-                value = ReadNodeValue(pageNode, StringTable.Get(-863024389), string.Empty);
+                value = ReadNodeValue(pageNode, StringTable.GetString(-863024389), string.Empty);
                 // A page already in the map is reused and updated in place rather than replaced,
                 // so reading again merges into existing pages.
                 Page page = pageMap.FindPage(Convert.ToInt32(value));
@@ -48,14 +48,14 @@ internal sealed partial class PageXmlHelper
                     page.SetId(Convert.ToInt32(value));
                     pageMap.AddPage(page);
                 }
-                value = ReadNodeValue(pageNode, StringTable.Get(-863024404), string.Empty);
+                value = ReadNodeValue(pageNode, StringTable.GetString(-863024404), string.Empty);
                 page.SetName(value);
                 // At most flaggedLimit pages can end up flagged. Once that many true values are
                 // counted, every later page is forced unflagged whatever the file says. With a
                 // limit of 2 and three flagged pages, the third loads as unflagged.
                 if (flaggedCount < flaggedLimit)
                 {
-                    value = ReadNodeValue(pageNode, StringTable.Get(-862988182), StringTable.Get(-862988169));
+                    value = ReadNodeValue(pageNode, StringTable.GetString(-862988182), StringTable.GetString(-862988169));
                     bool flagged = Convert.ToBoolean(value);
                     if (flagged) flaggedCount++;
                     page.SetFlagged(flagged);
@@ -65,8 +65,8 @@ internal sealed partial class PageXmlHelper
                     page.SetFlagged(false);
                 }
                 // A page without an item set throws here, and the whole read returns false.
-                XmlNode itemSetNode = pageNode.SelectSingleNode(StringTable.Get(-862988227));
-                XmlNodeList itemNodes = itemSetNode.SelectNodes(StringTable.Get(-862988270));
+                XmlNode itemSetNode = pageNode.SelectSingleNode(StringTable.GetString(-862988227));
+                XmlNodeList itemNodes = itemSetNode.SelectNodes(StringTable.GetString(-862988270));
                 foreach (XmlNode itemNode in itemNodes)
                 {
                     value = ReadNodeText(itemNode);
@@ -107,28 +107,28 @@ internal sealed partial class PageXmlHelper
         string value;
         try
         {
-            value = ReadNodeValue(node, StringTable.Get(-862988221), string.Empty);
+            value = ReadNodeValue(node, StringTable.GetString(-862988221), string.Empty);
             block.SetIndex(Convert.ToInt32(value));
             if (options.ReadsFlag())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862988201), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862988201), string.Empty);
                 block.SetFlag(Convert.ToBoolean(value));
             }
             if (options.ReadsX())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862988122), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862988122), string.Empty);
                 // Convert.ToDecimal parses with the current culture, so the decimal separator in
                 // the file must match the machine's settings.
                 block.SetX(Convert.ToDecimal(value));
             }
             if (options.ReadsCount())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862988108), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862988108), string.Empty);
                 block.SetCount(Convert.ToInt32(value));
             }
             if (options.ReadsY())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862988153), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862988153), string.Empty);
                 block.SetY(Convert.ToDecimal(value));
             }
             return true;
@@ -177,13 +177,13 @@ internal sealed partial class PageXmlHelper
             if (!ReadBlock(node, block, (BlockBase)options)) return false;
             // X and Y are read here whether or not ReadsX/ReadsY are set. Any values the base
             // reader set are overwritten.
-            value = ReadNodeValue(node, StringTable.Get(-862988122), string.Empty);
+            value = ReadNodeValue(node, StringTable.GetString(-862988122), string.Empty);
             block.SetX(Convert.ToDecimal(value));
-            value = ReadNodeValue(node, StringTable.Get(-862988153), string.Empty);
+            value = ReadNodeValue(node, StringTable.GetString(-862988153), string.Empty);
             block.SetY(Convert.ToDecimal(value));
             if (options.ReadsMode())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862988139), StringTable.Get(-863021915));
+                value = ReadNodeValue(node, StringTable.GetString(-862988139), StringTable.GetString(-863021915));
                 block.SetMode(Convert.ToInt32(value));
             }
             if (options.ReadsKind())
@@ -191,23 +191,23 @@ internal sealed partial class PageXmlHelper
                 // A new id is drawn on every call as the fallback kind, even when the attribute is
                 // present.
                 int defaultKind = IdGenerator.Next();
-                value = ReadNodeValue(node, StringTable.Get(-862988059), defaultKind.ToString());
+                value = ReadNodeValue(node, StringTable.GetString(-862988059), defaultKind.ToString());
                 block.SetKind(Convert.ToInt32(value));
             }
             if (options.ReadsVisible())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862988034), StringTable.Get(-862988169));
+                value = ReadNodeValue(node, StringTable.GetString(-862988034), StringTable.GetString(-862988169));
                 block.SetVisible(Convert.ToBoolean(value));
             }
             if (options.ReadsStyle())
             {
                 // A missing style falls back to the current system mode.
-                value = ReadNodeValue(node, StringTable.Get(-862988077), SystemInfo.CurrentMode().ToString());
+                value = ReadNodeValue(node, StringTable.GetString(-862988077), SystemInfo.CurrentMode().ToString());
                 block.SetStyle(Convert.ToInt32(value));
             }
             if (options.ReadsAlignment())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862987487), StringTable.Get(-863021915));
+                value = ReadNodeValue(node, StringTable.GetString(-862987487), StringTable.GetString(-863021915));
                 block.SetAlignment(Convert.ToInt32(value));
             }
             if (options.ReadsGrouping())
@@ -215,20 +215,20 @@ internal sealed partial class PageXmlHelper
                 // The fallbacks for the grouping fields are the block's current values, so a
                 // missing attribute keeps what is already set. Kind and style are read here as
                 // booleans, after their integer forms above.
-                value = ReadNodeValue(node, StringTable.Get(-862987476), block.GetLocked().ToString());
+                value = ReadNodeValue(node, StringTable.GetString(-862987476), block.GetLocked().ToString());
                 block.SetLocked(Convert.ToBoolean(value));
-                value = ReadNodeValue(node, StringTable.Get(-862987520), block.GetKind().ToString());
+                value = ReadNodeValue(node, StringTable.GetString(-862987520), block.GetKind().ToString());
                 block.SetKind(Convert.ToBoolean(value));
-                value = ReadNodeValue(node, StringTable.Get(-862987500), block.GetStyle().ToString());
+                value = ReadNodeValue(node, StringTable.GetString(-862987500), block.GetStyle().ToString());
                 block.SetStyle(Convert.ToBoolean(value));
-                value = ReadNodeValue(node, StringTable.Get(-862987416), block.GetLayer().ToString());
+                value = ReadNodeValue(node, StringTable.GetString(-862987416), block.GetLayer().ToString());
                 block.SetLayer(Convert.ToInt32(value));
                 // Version 930 stores group and index as one number. 0 and 1 mean group 0 with that
                 // index. Any other value means group 1 with index value - 5, so 7 gives group 1,
                 // index 2.
                 if (version == 930)
                 {
-                    value = ReadNodeValue(node, StringTable.Get(-862987393), block.GetGroup().ToString());
+                    value = ReadNodeValue(node, StringTable.GetString(-862987393), block.GetGroup().ToString());
                     int group = Convert.ToInt32(value);
                     if (group == 0 || group == 1)
                     {
@@ -245,9 +245,9 @@ internal sealed partial class PageXmlHelper
                 {
                     // Other versions store the index and the group as separate attributes. The
                     // index is read first.
-                    value = ReadNodeValue(node, StringTable.Get(-862987443), block.GetGroupIndex().ToString());
+                    value = ReadNodeValue(node, StringTable.GetString(-862987443), block.GetGroupIndex().ToString());
                     block.SetGroupIndex(Convert.ToInt32(value));
-                    value = ReadNodeValue(node, StringTable.Get(-862987393), block.GetGroup().ToString());
+                    value = ReadNodeValue(node, StringTable.GetString(-862987393), block.GetGroup().ToString());
                     block.SetGroup(Convert.ToInt32(value));
                 }
             }
@@ -277,27 +277,27 @@ internal sealed partial class PageXmlHelper
             {
                 // Mode and kind have no fallback here, unlike the full reader. An empty value
                 // makes Convert.ToInt32 throw, and the method returns false.
-                value = ReadNodeValue(node, StringTable.Get(-862988139), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862988139), string.Empty);
                 block.SetMode(Convert.ToInt32(value));
             }
             if (options.ReadsKind())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862988059), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862988059), string.Empty);
                 block.SetKind(Convert.ToInt32(value));
             }
             if (options.ReadsVisible())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862988034), StringTable.Get(-862988169));
+                value = ReadNodeValue(node, StringTable.GetString(-862988034), StringTable.GetString(-862988169));
                 block.SetVisible(Convert.ToBoolean(value));
             }
             if (options.ReadsStyle())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862988077), SystemInfo.CurrentMode().ToString());
+                value = ReadNodeValue(node, StringTable.GetString(-862988077), SystemInfo.CurrentMode().ToString());
                 block.SetStyle(Convert.ToInt32(value));
             }
             if (options.ReadsAlignment())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862987487), StringTable.Get(-863021915));
+                value = ReadNodeValue(node, StringTable.GetString(-862987487), StringTable.GetString(-863021915));
                 block.SetAlignment(Convert.ToInt32(value));
             }
             return true;
@@ -321,13 +321,13 @@ internal sealed partial class PageXmlHelper
     {
         try
         {
-            XmlNode root_node = xmlDoc.SelectSingleNode(StringTable.Get(-863031933));
-            XmlNode child_node = root_node.SelectSingleNode(StringTable.Get(-862987358));
+            XmlNode root_node = xmlDoc.SelectSingleNode(StringTable.GetString(-863031933));
+            XmlNode child_node = root_node.SelectSingleNode(StringTable.GetString(-862987358));
             // A document without this section is accepted as is.
             if (child_node == null) return true;
 
             // A section without a version element throws here and the method returns false.
-            XmlElement versionElement = child_node[StringTable.Get(-863031829)];
+            XmlElement versionElement = child_node[StringTable.GetString(-863031829)];
             string storedVersion = versionElement.InnerText;
             // A stored version that differs from the expected one is not an error. The method
             // returns true and leaves documentNode unchanged. The comparison is on text, so a
@@ -337,12 +337,12 @@ internal sealed partial class PageXmlHelper
             string value;
             if (options.ReadsNumber())
             {
-                value = ReadNodeValue(child_node, StringTable.Get(-862987343), string.Empty);
+                value = ReadNodeValue(child_node, StringTable.GetString(-862987343), string.Empty);
                 documentNode.Assign(Convert.ToInt32(value));
             }
             if (options.ReadsSwitch())
             {
-                value = ReadNodeValue(child_node, StringTable.Get(-862987392), string.Empty);
+                value = ReadNodeValue(child_node, StringTable.GetString(-862987392), string.Empty);
                 documentNode.Assign(Convert.ToBoolean(value));
             }
             return true;
@@ -366,43 +366,43 @@ internal sealed partial class PageXmlHelper
         string value;
         try
         {
-            value = ReadNodeValue(node, StringTable.Get(-863024389), string.Empty);
+            value = ReadNodeValue(node, StringTable.GetString(-863024389), string.Empty);
             record.ID = Convert.ToInt32(value);
-            record.Name = ReadNodeValue(node, StringTable.Get(-863024404), string.Empty);
+            record.Name = ReadNodeValue(node, StringTable.GetString(-863024404), string.Empty);
             if (options.ReadsFlag())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862987372), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862987372), string.Empty);
                 record.Assign(Convert.ToBoolean(value));
             }
             if (options.ReadsLevel())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862987288), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862987288), string.Empty);
                 record.SetLevel(Convert.ToInt32(value));
             }
             if (options.ReadsStart())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862987326), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862987326), string.Empty);
                 record.SetStart(Convert.ToInt32(value));
             }
             if (options.ReadsEnd())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862987313), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862987313), string.Empty);
                 record.SetEnd(Convert.ToInt32(value));
             }
             if (options.ReadsCode())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862987741), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862987741), string.Empty);
                 record.Assign(Convert.ToInt32(value));
             }
             if (options.ReadsLimit())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862987718), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862987718), string.Empty);
                 record.SetLimit(Convert.ToInt32(value));
             }
             // Fields above are already assigned when a missing item set makes this throw. Items
             // are appended as read, including duplicates.
-            XmlNode itemSetNode = node.SelectSingleNode(StringTable.Get(-862988227));
-            XmlNodeList itemNodes = itemSetNode.SelectNodes(StringTable.Get(-862988270));
+            XmlNode itemSetNode = node.SelectSingleNode(StringTable.GetString(-862988227));
+            XmlNodeList itemNodes = itemSetNode.SelectNodes(StringTable.GetString(-862988270));
             foreach (XmlNode itemNode in itemNodes)
             {
                 value = ReadNodeText(itemNode);
@@ -427,12 +427,12 @@ internal sealed partial class PageXmlHelper
     {
         try
         {
-            XmlNode root_node = xmlDoc.SelectSingleNode(StringTable.Get(-863031933));
-            XmlNode child_node = root_node.SelectSingleNode(StringTable.Get(-862987761));
+            XmlNode root_node = xmlDoc.SelectSingleNode(StringTable.GetString(-863031933));
+            XmlNode child_node = root_node.SelectSingleNode(StringTable.GetString(-862987761));
             if (child_node == null) return true;
 
             // A missing attribute falls back to false.
-            string sTmp = ReadNodeValue(child_node, StringTable.Get(-862987679), false.ToString());
+            string sTmp = ReadNodeValue(child_node, StringTable.GetString(-862987679), false.ToString());
             bool bFlag = false;
             // Accepts "true"/"false" in any case, or a number that fits in a byte. Only 1 counts
             // as true, so "0" and "2" both give false. "256" throws and the method returns false.
@@ -463,15 +463,15 @@ internal sealed partial class PageXmlHelper
         {
             // Every field is required. There is no options check and no fallback for id or order
             // id.
-            value = ReadNodeValue(node, StringTable.Get(-863024389), string.Empty);
+            value = ReadNodeValue(node, StringTable.GetString(-863024389), string.Empty);
             entry.ID = Convert.ToInt32(value);
 
-            value = ReadNodeValue(node, StringTable.Get(-863027124), string.Empty);
+            value = ReadNodeValue(node, StringTable.GetString(-863027124), string.Empty);
             entry.OrderID = Convert.ToInt32(value);
 
-            entry.Name = ReadNodeValue(node, StringTable.Get(-863024404), string.Empty);
+            entry.Name = ReadNodeValue(node, StringTable.GetString(-863024404), string.Empty);
 
-            entry.Key = ReadNodeValue(node, StringTable.Get(-863027098), string.Empty);
+            entry.Key = ReadNodeValue(node, StringTable.GetString(-863027098), string.Empty);
             return true;
         }
         catch (Exception e)
@@ -493,11 +493,11 @@ internal sealed partial class PageXmlHelper
     {
         try
         {
-            XmlNode root_node = xmlDoc.SelectSingleNode(StringTable.Get(-863031933));
-            XmlNode child_node = root_node.SelectSingleNode(StringTable.Get(-862987663));
+            XmlNode root_node = xmlDoc.SelectSingleNode(StringTable.GetString(-863031933));
+            XmlNode child_node = root_node.SelectSingleNode(StringTable.GetString(-862987663));
             if (child_node == null) return true;
 
-            XmlElement versionElement = child_node[StringTable.Get(-863031829)];
+            XmlElement versionElement = child_node[StringTable.GetString(-863031829)];
             string storedVersion = versionElement.InnerText;
             // Same version rule as ReadDocumentNode. A mismatch returns true without touching
             // flagsHolder.
@@ -507,12 +507,12 @@ internal sealed partial class PageXmlHelper
             // Here the switch is read before the number, the reverse of ReadDocumentNode.
             if (options.ReadsSwitch())
             {
-                value = ReadNodeValue(child_node, StringTable.Get(-862987708), string.Empty);
+                value = ReadNodeValue(child_node, StringTable.GetString(-862987708), string.Empty);
                 flagsHolder.Assign(Convert.ToBoolean(value));
             }
             if (options.ReadsNumber())
             {
-                value = ReadNodeValue(child_node, StringTable.Get(-862987681), string.Empty);
+                value = ReadNodeValue(child_node, StringTable.GetString(-862987681), string.Empty);
                 flagsHolder.Assign(Convert.ToInt32(value));
             }
             return true;
@@ -536,18 +536,18 @@ internal sealed partial class PageXmlHelper
         string value;
         try
         {
-            value = ReadNodeValue(node, StringTable.Get(-863024389), string.Empty);
+            value = ReadNodeValue(node, StringTable.GetString(-863024389), string.Empty);
             entry.ID = Convert.ToInt32(value);
-            entry.Name = ReadNodeValue(node, StringTable.Get(-863024404), string.Empty);
+            entry.Name = ReadNodeValue(node, StringTable.GetString(-863024404), string.Empty);
             if (options.ReadsLevel())
             {
-                value = ReadNodeValue(node, StringTable.Get(-862987603), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-862987603), string.Empty);
                 entry.SetLevel(Convert.ToInt32(value));
             }
             // Same rule as in ReadLayerRecord: id, name and level are already set if the item set
             // is missing.
-            XmlNode itemSetNode = node.SelectSingleNode(StringTable.Get(-862988227));
-            XmlNodeList itemNodes = itemSetNode.SelectNodes(StringTable.Get(-862988270));
+            XmlNode itemSetNode = node.SelectSingleNode(StringTable.GetString(-862988227));
+            XmlNodeList itemNodes = itemSetNode.SelectNodes(StringTable.GetString(-862988270));
             foreach (XmlNode itemNode in itemNodes)
             {
                 value = ReadNodeText(itemNode);
@@ -602,10 +602,10 @@ internal sealed partial class PageXmlHelper
         try
         {
             XmlDocument xmlDoc = LoadXml(File.ReadAllBytes(fileName));
-            XmlNode root = xmlDoc.SelectSingleNode(StringTable.Get(-863031933));
+            XmlNode root = xmlDoc.SelectSingleNode(StringTable.GetString(-863031933));
             ModuleHost host = new ModuleHost(DeviceCatalog.FindDevice(ReadNodeText(root[ProfileElement]), true));
             ProjectDocument document = host.GetDocument();
-            int version = Convert.ToInt32(ReadNodeText(root[StringTable.Get(-863031829)]));
+            int version = Convert.ToInt32(ReadNodeText(root[StringTable.GetString(-863031829)]));
             bool settingsRead = host.GetProfile().GetFeatures().HasSettings()
                 ? ApplyBaseSettings(ref xmlDoc, document.GetSettings(), host.SettingsFlags, DocumentVersion)
                 : ApplyMinimalSettings(ref xmlDoc, document.GetSettings(), host.SettingsFlags, DocumentVersion);
@@ -661,7 +661,7 @@ internal sealed partial class PageXmlHelper
     {
         foreach (XmlNode node in root.SelectNodes(BlockElement))
         {
-            Block block = pageMap.FindBlock(Convert.ToInt32(ReadNodeValue(node, StringTable.Get(-863024389), string.Empty)));
+            Block block = pageMap.FindBlock(Convert.ToInt32(ReadNodeValue(node, StringTable.GetString(-863024389), string.Empty)));
             if (block == null) continue;
             bool read;
             if (options is BlockFull) read = ReadBlock(node, block, (BlockFull)options, version);
@@ -810,8 +810,8 @@ internal sealed partial class PageXmlHelper
                 writer.WriteStartDocument();
                 // The root element is opened before WriteDocument runs. On failure,
                 // WriteEndDocument closes any elements still open.
-                writer.WriteStartElement(StringTable.Get(-863031933));
-                Logger.Write(StringTable.Get(-862987592));
+                writer.WriteStartElement(StringTable.GetString(-863031933));
+                Logger.Write(StringTable.GetString(-862987592));
                 if (!WriteDocument(writer, child.Document()))
                 {
                     MessageNotifier.ShowError(owner, ConfigLookup.GetText(5639));
@@ -869,7 +869,7 @@ internal sealed partial class PageXmlHelper
         using (XmlWriter writer = XmlWriter.Create(xmlStream, settings))
         {
             writer.WriteStartDocument();
-            writer.WriteStartElement(StringTable.Get(-863031933));
+            writer.WriteStartElement(StringTable.GetString(-863031933));
             if (!WriteDocument(writer, document)) return false;
             writer.WriteEndElement();
             writer.WriteEndDocument();
@@ -888,35 +888,35 @@ internal sealed partial class PageXmlHelper
         {
             ModuleHost host = document.GetHost();
             writer.WriteElementString(ProfileElement, host.GetProfile().GetCode());
-            writer.WriteElementString(StringTable.Get(-863031829), DocumentVersion.ToString());
+            writer.WriteElementString(StringTable.GetString(-863031829), DocumentVersion.ToString());
             WriteSettings(writer, document.GetSettings(), host.SettingsFlags, host.GetProfile().GetFeatures().HasSettings());
             WriteOneTouchCalls(writer, document.GetOneTouchCalls(), host.OneTouchFlags, host.CallEnableFlags);
-            writer.WriteStartElement(StringTable.Get(-863034739));
+            writer.WriteStartElement(StringTable.GetString(-863034739));
             WriteVersion(writer);
             foreach (KeyValuePair<int, TextItem> item in document.GetTextItems().Items())
             {
-                writer.WriteStartElement(StringTable.Get(-863034642));
+                writer.WriteStartElement(StringTable.GetString(-863034642));
                 Attribute(writer, true, -863024389, item.Key);
                 Attribute(writer, true, -863023725, item.Value.Text);
                 writer.WriteEndElement();
             }
             writer.WriteEndElement();
-            writer.WriteStartElement(StringTable.Get(-862987358));
+            writer.WriteStartElement(StringTable.GetString(-862987358));
             Attribute(writer, host.NodeOptions.ReadsNumber(), -862987343, document.GetNode().GetNumber());
             Attribute(writer, host.NodeOptions.ReadsSwitch(), -862987392, document.GetNode().IsSwitchedOn());
             WriteVersion(writer);
             writer.WriteEndElement();
-            writer.WriteStartElement(StringTable.Get(-862987761));
+            writer.WriteStartElement(StringTable.GetString(-862987761));
             Attribute(writer, true, -862987679, document.GetFlagHolder().IsEnabled());
             writer.WriteEndElement();
-            writer.WriteStartElement(StringTable.Get(-862987663));
+            writer.WriteStartElement(StringTable.GetString(-862987663));
             Attribute(writer, host.FlagOptions.ReadsSwitch(), -862987708, document.GetFlags().IsSwitchedOn());
             Attribute(writer, host.FlagOptions.ReadsNumber(), -862987681, document.GetFlags().GetNumber());
             WriteVersion(writer);
             writer.WriteEndElement();
             foreach (Page page in document.GetPages().Pages())
             {
-                writer.WriteStartElement(StringTable.Get(-862988257));
+                writer.WriteStartElement(StringTable.GetString(-862988257));
                 Attribute(writer, true, -863024389, page.GetId());
                 Attribute(writer, true, -863024404, page.GetName());
                 Attribute(writer, true, -862988182, page.IsFlagged());
@@ -979,7 +979,7 @@ internal sealed partial class PageXmlHelper
     /// </summary>
     private static void WriteSettings(XmlWriter writer, SettingsTarget target, SettingsFlags flags, bool full)
     {
-        writer.WriteStartElement(StringTable.Get(-863031696));
+        writer.WriteStartElement(StringTable.GetString(-863031696));
         if (full)
         {
             Attribute(writer, flags.SupportsItem01(), -863031734, target.Option<bool>("A"));
@@ -1037,11 +1037,11 @@ internal sealed partial class PageXmlHelper
     {
         OneTouchCallList calls = target.OneTouchCalls();
         OneTouchCallList secondaryCalls = target.SecondaryCalls();
-        writer.WriteStartElement(StringTable.Get(-863034549));
+        writer.WriteStartElement(StringTable.GetString(-863034549));
         Attribute(writer, flags.SupportsCallCount(), -863034532, target.OneTouchCallCount());
         WriteVersion(writer);
         WriteCallEntry(writer, -863034444, callFlags.MainEntry(), calls.GetFirstValue(), calls.GetSecondValue());
-        writer.WriteStartElement(StringTable.Get(-863034392));
+        writer.WriteStartElement(StringTable.GetString(-863034392));
         WriteCallEntry(writer, -863034374, callFlags.Entry1(), calls[0].GetFirstValue(), calls[0].GetSecondValue());
         WriteCallEntry(writer, -863034428, callFlags.Entry2(), calls[1].GetFirstValue(), calls[1].GetSecondValue());
         WriteCallEntry(writer, -863034410, callFlags.Entry3(), calls[2].GetFirstValue(), calls[2].GetSecondValue());
@@ -1051,7 +1051,7 @@ internal sealed partial class PageXmlHelper
         if (flags.SupportsSecondaryCalls())
         {
             WriteCallEntry(writer, -863034820, callFlags.SecondaryMainEntry(), secondaryCalls.GetFirstValue(), secondaryCalls.GetSecondValue());
-            writer.WriteStartElement(StringTable.Get(-863034863));
+            writer.WriteStartElement(StringTable.GetString(-863034863));
             WriteCallEntry(writer, -863034374, callFlags.SecondaryEntry1(), secondaryCalls[0].GetFirstValue(), secondaryCalls[0].GetSecondValue());
             WriteCallEntry(writer, -863034428, callFlags.SecondaryEntry2(), secondaryCalls[1].GetFirstValue(), secondaryCalls[1].GetSecondValue());
             WriteCallEntry(writer, -863034410, callFlags.SecondaryEntry3(), secondaryCalls[2].GetFirstValue(), secondaryCalls[2].GetSecondValue());
@@ -1059,10 +1059,10 @@ internal sealed partial class PageXmlHelper
         }
         if (flags.SupportsCallList())
         {
-            writer.WriteStartElement(StringTable.Get(-863034783));
+            writer.WriteStartElement(StringTable.GetString(-863034783));
             for (int i = 0; i < calls.Count(); i++)
             {
-                writer.WriteStartElement(StringTable.Get(-863034814));
+                writer.WriteStartElement(StringTable.GetString(-863034814));
                 Attribute(writer, true, -863034799, calls[i].GetValue());
                 Attribute(writer, true, -863034719, calls[i].GetCallType());
                 Attribute(writer, true, -863034696, calls[i].GetExtraValue());
@@ -1076,7 +1076,7 @@ internal sealed partial class PageXmlHelper
     private static void WriteCallEntry(XmlWriter writer, int id, CallEntryFlags flags, int firstValue, int secondValue)
     {
         if (!flags.IsFirstEnabled()) return;
-        writer.WriteStartElement(StringTable.Get(id));
+        writer.WriteStartElement(StringTable.GetString(id));
         Attribute(writer, true, -863034485, firstValue);
         Attribute(writer, flags.IsSecondEnabled(), -863034472, secondValue);
         writer.WriteEndElement();
@@ -1118,17 +1118,17 @@ internal sealed partial class PageXmlHelper
 
     private static void WriteItems(XmlWriter writer, List<int> items)
     {
-        writer.WriteStartElement(StringTable.Get(-862988227));
+        writer.WriteStartElement(StringTable.GetString(-862988227));
         foreach (int item in items)
         {
-            writer.WriteElementString(StringTable.Get(-862988270), item.ToString());
+            writer.WriteElementString(StringTable.GetString(-862988270), item.ToString());
         }
         writer.WriteEndElement();
     }
 
     private static void WriteVersion(XmlWriter writer)
     {
-        writer.WriteElementString(StringTable.Get(-863031829), DocumentVersion.ToString());
+        writer.WriteElementString(StringTable.GetString(-863031829), DocumentVersion.ToString());
     }
 
     /// <summary>
@@ -1138,7 +1138,7 @@ internal sealed partial class PageXmlHelper
     {
         if (gate)
         {
-            writer.WriteAttributeString(StringTable.Get(id), Convert.ToString(value));
+            writer.WriteAttributeString(StringTable.GetString(id), Convert.ToString(value));
         }
     }
 

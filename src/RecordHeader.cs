@@ -8,7 +8,7 @@ public sealed class RecordHeader
 	public RecordHeader()
 	{
 		// The title starts from a string-table entry, while number and flags stay zero until set.
-		this.SetRecordTitle(StringTable.fez(-863023080));
+		this.SetRecordTitle(StringTable.GetString(-863023080));
 	}
 
 	public int RecordNumber()

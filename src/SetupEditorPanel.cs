@@ -159,36 +159,36 @@ using BFDX.Windows.Forms;
                 // The same flag gates ShowSetup and CommitSetup, so a hidden field is neither
                 // loaded nor written back.
                 modeLabel.Visible = modeComboBox.Visible = flags.__n08b8f62b04975fa0c01109cd();
-                modeLabel.Text = ConfigLookup.evn(6474);
+                modeLabel.Text = ConfigLookup.GetText(6474);
                 // ValueMember and DisplayMember are set before DataSource, so from the first bound
                 // item on SelectedValue yields the value member, which OnModeChanged casts to int.
-                modeComboBox.ValueMember = StringTable.fez(-863027098);
-                modeComboBox.DisplayMember = StringTable.fez(-863027092);
+                modeComboBox.ValueMember = StringTable.GetString(-863027098);
+                modeComboBox.DisplayMember = StringTable.GetString(-863027092);
                 modeComboBox.DataSource = ComboSources.axs();
                 optionLabel.Visible = optionComboBox.Visible = flags.__nba01549b81c6aa0dbe501a28();
-                optionLabel.Text = ConfigLookup.evn(6482);
-                optionComboBox.ValueMember = StringTable.fez(-863027098);
-                optionComboBox.DisplayMember = StringTable.fez(-863027092);
+                optionLabel.Text = ConfigLookup.GetText(6482);
+                optionComboBox.ValueMember = StringTable.GetString(-863027098);
+                optionComboBox.DisplayMember = StringTable.GetString(-863027092);
                 optionComboBox.DataSource = ComboSources.axs(false, true, false, false);
                 activationLabel.Visible = activationComboBox.Visible = flags.__n7e5989dfba2720bd88dafa70();
-                activationLabel.Text = ConfigLookup.evn(6483);
-                activationComboBox.ValueMember = StringTable.fez(-863027098);
-                activationComboBox.DisplayMember = StringTable.fez(-863027092);
+                activationLabel.Text = ConfigLookup.GetText(6483);
+                activationComboBox.ValueMember = StringTable.GetString(-863027098);
+                activationComboBox.DisplayMember = StringTable.GetString(-863027092);
                 activationComboBox.DataSource = ComboSources.axs(false, true, false, false);
                 levelLabel.Visible = levelUpDown.Visible = flags.__n1ea64785a0a36aac02c7f9d7();
-                levelLabel.Text = ConfigLookup.evn(6484);
+                levelLabel.Text = ConfigLookup.GetText(6484);
                 noiseLabel.Visible = noiseUpDown.Visible = flags.__na40543bfb9e9b510d1292a27();
-                noiseLabel.Text = ConfigLookup.evn(6485);
-                noiseUpDown.MinimumText = ConfigLookup.evn(3659);
+                noiseLabel.Text = ConfigLookup.GetText(6485);
+                noiseUpDown.MinimumText = ConfigLookup.GetText(3659);
                 rateHeaderLabel.Visible = rateLabel0.Visible = rateUpDown0.Visible = rateLabel1.Visible = rateUpDown1.Visible = rateLabel2.Visible = rateUpDown2.Visible = rateLabel3.Visible = rateUpDown3.Visible = rateLabel4.Visible = rateUpDown4.Visible = rateLabel5.Visible = rateUpDown5.Visible = rateLabel6.Visible = rateUpDown6.Visible = rateLabel7.Visible = rateUpDown7.Visible = rateLabel8.Visible = rateUpDown8.Visible = rateLabel9.Visible = rateUpDown9.Visible = rateLabel10.Visible = rateUpDown10.Visible = rateLabel11.Visible = rateUpDown11.Visible = rateLabel12.Visible = rateUpDown12.Visible = rateLabel13.Visible = rateUpDown13.Visible = rateLabel14.Visible = rateUpDown14.Visible = rateLabel15.Visible = rateUpDown15.Visible = flags.__n5c1ab46a79120b04e15b9a21();
-                rateUpDown0.MinimumText = rateUpDown1.MinimumText = rateUpDown2.MinimumText = rateUpDown3.MinimumText = rateUpDown4.MinimumText = rateUpDown5.MinimumText = rateUpDown6.MinimumText = rateUpDown7.MinimumText = rateUpDown8.MinimumText = rateUpDown9.MinimumText = rateUpDown10.MinimumText = rateUpDown11.MinimumText = rateUpDown12.MinimumText = rateUpDown13.MinimumText = rateUpDown14.MinimumText = rateUpDown15.MinimumText = ConfigLookup.evn(1824);
-                rateHeaderLabel.Text = ConfigLookup.evn(6486);
+                rateUpDown0.MinimumText = rateUpDown1.MinimumText = rateUpDown2.MinimumText = rateUpDown3.MinimumText = rateUpDown4.MinimumText = rateUpDown5.MinimumText = rateUpDown6.MinimumText = rateUpDown7.MinimumText = rateUpDown8.MinimumText = rateUpDown9.MinimumText = rateUpDown10.MinimumText = rateUpDown11.MinimumText = rateUpDown12.MinimumText = rateUpDown13.MinimumText = rateUpDown14.MinimumText = rateUpDown15.MinimumText = ConfigLookup.GetText(1824);
+                rateHeaderLabel.Text = ConfigLookup.GetText(6486);
                 for (int i = 0; i < 16; i++) {
                     // Each label is found by a name built from its index. A label that is not
                     // found keeps its designer text.
-                    Label c = ControlHelper.cvz<Control>(mainTable.Controls.Find(string.Format(StringTable.fez(-863017709), i.ToString(StringTable.fez(-863018915))), true)) as Label;
+                    Label c = ControlHelper.cvz<Control>(mainTable.Controls.Find(string.Format(StringTable.GetString(-863017709), i.ToString(StringTable.GetString(-863018915))), true)) as Label;
                     if (c != null) {
-                        c.Text = string.Format(ConfigLookup.evn(6536), i.ToString(StringTable.fez(-863018915))) + StringTable.fez(-863017631);
+                        c.Text = string.Format(ConfigLookup.GetText(6536), i.ToString(StringTable.GetString(-863018915))) + StringTable.GetString(-863017631);
                     }
                 }
                 mainTable.ResumeLayout(false);
@@ -254,7 +254,7 @@ using BFDX.Windows.Forms;
                     for (int i = 0; i < 16; i++) {
                         // A rate editor that is not found by name is skipped and keeps its preset
                         // value.
-                        NumericUpDown a = ControlHelper.cvz<Control>(mainTable.Controls.Find(string.Format(StringTable.fez(-863017620), i.ToString(StringTable.fez(-863018915))), true)) as NumericUpDown;
+                        NumericUpDown a = ControlHelper.cvz<Control>(mainTable.Controls.Find(string.Format(StringTable.GetString(-863017620), i.ToString(StringTable.GetString(-863018915))), true)) as NumericUpDown;
                         if (a == null) {
                             continue;
                         }
@@ -294,7 +294,7 @@ using BFDX.Windows.Forms;
                 }
                 if (flags.__n5c1ab46a79120b04e15b9a21()) {
                     for (int i = 0; i < 16; i++) {
-                        string a = string.Format(StringTable.fez(-863017620), i.ToString(StringTable.fez(-863018915)));
+                        string a = string.Format(StringTable.GetString(-863017620), i.ToString(StringTable.GetString(-863018915)));
                         NumericUpDown c = ControlHelper.cvz<Control>(mainTable.Controls.Find(a, true)) as NumericUpDown;
                         // All sixteen editors are written back whatever the mode, so in a preset
                         // mode the stored rates become that mode's figures. A rate editor that is
@@ -719,10 +719,10 @@ using BFDX.Windows.Forms;
             modeLabel.Anchor = System.Windows.Forms.AnchorStyles.Right;
             modeLabel.AutoSize = true;
             modeLabel.Location = new Point(42, 27);
-            modeLabel.Name = StringTable.fez(-863014675);
+            modeLabel.Name = StringTable.GetString(-863014675);
             modeLabel.Size = new Size(53, 12);
             modeLabel.TabIndex = 0;
-            modeLabel.Text = StringTable.fez(-863017662);
+            modeLabel.Text = StringTable.GetString(-863017662);
             // 
             // mainTable
             // 
@@ -779,7 +779,7 @@ using BFDX.Windows.Forms;
             mainTable.Controls.Add(rateUpDown13, 2, 38);
             mainTable.Dock = DockStyle.Fill;
             mainTable.Location = new Point(0, 21);
-            mainTable.Name = StringTable.fez(-863024448);
+            mainTable.Name = StringTable.GetString(-863024448);
             mainTable.RowCount = 42;
             mainTable.RowStyles.Add(new RowStyle(SizeType.Absolute, 20F));
             mainTable.RowStyles.Add(new RowStyle());
@@ -832,17 +832,17 @@ using BFDX.Windows.Forms;
             optionLabel.Anchor = System.Windows.Forms.AnchorStyles.Right;
             optionLabel.AutoSize = true;
             optionLabel.Location = new Point(54, 53);
-            optionLabel.Name = StringTable.fez(-863017651);
+            optionLabel.Name = StringTable.GetString(-863017651);
             optionLabel.Size = new Size(41, 12);
             optionLabel.TabIndex = 6;
-            optionLabel.Text = StringTable.fez(-863017562);
+            optionLabel.Text = StringTable.GetString(-863017562);
             // 
             // optionComboBox
             // 
             optionComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             optionComboBox.FormattingEnabled = true;
             optionComboBox.Location = new Point(101, 49);
-            optionComboBox.Name = StringTable.fez(-863017549);
+            optionComboBox.Name = StringTable.GetString(-863017549);
             optionComboBox.Size = new Size(142, 20);
             optionComboBox.TabIndex = 7;
             // 
@@ -851,30 +851,30 @@ using BFDX.Windows.Forms;
             activationLabel.Anchor = System.Windows.Forms.AnchorStyles.Right;
             activationLabel.AutoSize = true;
             activationLabel.Location = new Point(54, 79);
-            activationLabel.Name = StringTable.fez(-863015132);
+            activationLabel.Name = StringTable.GetString(-863015132);
             activationLabel.Size = new Size(41, 12);
             activationLabel.TabIndex = 6;
-            activationLabel.Text = StringTable.fez(-863015109);
+            activationLabel.Text = StringTable.GetString(-863015109);
             // 
             // levelLabel
             // 
             levelLabel.Anchor = System.Windows.Forms.AnchorStyles.Right;
             levelLabel.AutoSize = true;
             levelLabel.Location = new Point(42, 105);
-            levelLabel.Name = StringTable.fez(-863017596);
+            levelLabel.Name = StringTable.GetString(-863017596);
             levelLabel.Size = new Size(53, 12);
             levelLabel.TabIndex = 6;
-            levelLabel.Text = StringTable.fez(-863017570);
+            levelLabel.Text = StringTable.GetString(-863017570);
             // 
             // noiseLabel
             // 
             noiseLabel.Anchor = System.Windows.Forms.AnchorStyles.Right;
             noiseLabel.AutoSize = true;
             noiseLabel.Location = new Point(42, 132);
-            noiseLabel.Name = StringTable.fez(-863017495);
+            noiseLabel.Name = StringTable.GetString(-863017495);
             noiseLabel.Size = new Size(53, 12);
             noiseLabel.TabIndex = 6;
-            noiseLabel.Text = StringTable.fez(-863017535);
+            noiseLabel.Text = StringTable.GetString(-863017535);
             // 
             // noiseUpDown
             // 
@@ -887,7 +887,7 @@ using BFDX.Windows.Forms;
             0});
             noiseUpDown.MaximumText = null;
             noiseUpDown.MinimumText = null;
-            noiseUpDown.Name = StringTable.fez(-863017520);
+            noiseUpDown.Name = StringTable.GetString(-863017520);
             noiseUpDown.Size = new Size(100, 21);
             noiseUpDown.TabIndex = 3;
             noiseUpDown.Value = new decimal(new int[] {
@@ -901,7 +901,7 @@ using BFDX.Windows.Forms;
             modeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             modeComboBox.FormattingEnabled = true;
             modeComboBox.Location = new Point(101, 23);
-            modeComboBox.Name = StringTable.fez(-863014120);
+            modeComboBox.Name = StringTable.GetString(-863014120);
             modeComboBox.Size = new Size(142, 20);
             modeComboBox.TabIndex = 7;
             modeComboBox.SelectedIndexChanged += new EventHandler(OnModeChanged);
@@ -922,7 +922,7 @@ using BFDX.Windows.Forms;
             0,
             0});
             levelUpDown.MinimumText = null;
-            levelUpDown.Name = StringTable.fez(-863017944);
+            levelUpDown.Name = StringTable.GetString(-863017944);
             levelUpDown.Size = new Size(100, 21);
             levelUpDown.TabIndex = 3;
             levelUpDown.Value = new decimal(new int[] {
@@ -937,12 +937,12 @@ using BFDX.Windows.Forms;
             rateHeaderLabel.BackColor = Color.Silver;
             mainTable.SetColumnSpan(rateHeaderLabel, 2);
             rateHeaderLabel.Dock = DockStyle.Fill;
-            rateHeaderLabel.Font = new Font(StringTable.fez(-863023764), 14.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
+            rateHeaderLabel.Font = new Font(StringTable.GetString(-863023764), 14.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
             rateHeaderLabel.Location = new Point(42, 172);
-            rateHeaderLabel.Name = StringTable.fez(-863017982);
+            rateHeaderLabel.Name = StringTable.GetString(-863017982);
             rateHeaderLabel.Size = new Size(201, 19);
             rateHeaderLabel.TabIndex = 27;
-            rateHeaderLabel.Text = StringTable.fez(-863017967);
+            rateHeaderLabel.Text = StringTable.GetString(-863017967);
             rateHeaderLabel.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // rateLabel0
@@ -950,160 +950,160 @@ using BFDX.Windows.Forms;
             rateLabel0.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel0.AutoSize = true;
             rateLabel0.Location = new Point(72, 198);
-            rateLabel0.Name = StringTable.fez(-863017878);
+            rateLabel0.Name = StringTable.GetString(-863017878);
             rateLabel0.Size = new Size(23, 12);
             rateLabel0.TabIndex = 6;
-            rateLabel0.Text = StringTable.fez(-863017862);
+            rateLabel0.Text = StringTable.GetString(-863017862);
             // 
             // rateLabel1
             // 
             rateLabel1.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel1.AutoSize = true;
             rateLabel1.Location = new Point(72, 225);
-            rateLabel1.Name = StringTable.fez(-863017919);
+            rateLabel1.Name = StringTable.GetString(-863017919);
             rateLabel1.Size = new Size(23, 12);
             rateLabel1.TabIndex = 6;
-            rateLabel1.Text = StringTable.fez(-863017903);
+            rateLabel1.Text = StringTable.GetString(-863017903);
             // 
             // rateLabel2
             // 
             rateLabel2.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel2.AutoSize = true;
             rateLabel2.Location = new Point(72, 252);
-            rateLabel2.Name = StringTable.fez(-863017892);
+            rateLabel2.Name = StringTable.GetString(-863017892);
             rateLabel2.Size = new Size(23, 12);
             rateLabel2.TabIndex = 6;
-            rateLabel2.Text = StringTable.fez(-863017812);
+            rateLabel2.Text = StringTable.GetString(-863017812);
             // 
             // rateLabel3
             // 
             rateLabel3.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel3.AutoSize = true;
             rateLabel3.Location = new Point(72, 279);
-            rateLabel3.Name = StringTable.fez(-863017797);
+            rateLabel3.Name = StringTable.GetString(-863017797);
             rateLabel3.Size = new Size(23, 12);
             rateLabel3.TabIndex = 6;
-            rateLabel3.Text = StringTable.fez(-863017845);
+            rateLabel3.Text = StringTable.GetString(-863017845);
             // 
             // rateLabel4
             // 
             rateLabel4.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel4.AutoSize = true;
             rateLabel4.Location = new Point(72, 306);
-            rateLabel4.Name = StringTable.fez(-863017834);
+            rateLabel4.Name = StringTable.GetString(-863017834);
             rateLabel4.Size = new Size(23, 12);
             rateLabel4.TabIndex = 6;
-            rateLabel4.Text = StringTable.fez(-863017754);
+            rateLabel4.Text = StringTable.GetString(-863017754);
             // 
             // rateLabel5
             // 
             rateLabel5.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel5.AutoSize = true;
             rateLabel5.Location = new Point(72, 333);
-            rateLabel5.Name = StringTable.fez(-863017747);
+            rateLabel5.Name = StringTable.GetString(-863017747);
             rateLabel5.Size = new Size(23, 12);
             rateLabel5.TabIndex = 6;
-            rateLabel5.Text = StringTable.fez(-863017731);
+            rateLabel5.Text = StringTable.GetString(-863017731);
             // 
             // rateLabel6
             // 
             rateLabel6.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel6.AutoSize = true;
             rateLabel6.Location = new Point(72, 360);
-            rateLabel6.Name = StringTable.fez(-863017784);
+            rateLabel6.Name = StringTable.GetString(-863017784);
             rateLabel6.Size = new Size(23, 12);
             rateLabel6.TabIndex = 6;
-            rateLabel6.Text = StringTable.fez(-863017768);
+            rateLabel6.Text = StringTable.GetString(-863017768);
             // 
             // rateLabel7
             // 
             rateLabel7.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel7.AutoSize = true;
             rateLabel7.Location = new Point(72, 387);
-            rateLabel7.Name = StringTable.fez(-863017177);
+            rateLabel7.Name = StringTable.GetString(-863017177);
             rateLabel7.Size = new Size(23, 12);
             rateLabel7.TabIndex = 6;
-            rateLabel7.Text = StringTable.fez(-863017161);
+            rateLabel7.Text = StringTable.GetString(-863017161);
             // 
             // rateLabel8
             // 
             rateLabel8.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel8.AutoSize = true;
             rateLabel8.Location = new Point(72, 414);
-            rateLabel8.Name = StringTable.fez(-863017214);
+            rateLabel8.Name = StringTable.GetString(-863017214);
             rateLabel8.Size = new Size(23, 12);
             rateLabel8.TabIndex = 6;
-            rateLabel8.Text = StringTable.fez(-863017198);
+            rateLabel8.Text = StringTable.GetString(-863017198);
             // 
             // rateLabel9
             // 
             rateLabel9.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel9.AutoSize = true;
             rateLabel9.Location = new Point(72, 441);
-            rateLabel9.Name = StringTable.fez(-863017191);
+            rateLabel9.Name = StringTable.GetString(-863017191);
             rateLabel9.Size = new Size(23, 12);
             rateLabel9.TabIndex = 6;
-            rateLabel9.Text = StringTable.fez(-863017111);
+            rateLabel9.Text = StringTable.GetString(-863017111);
             // 
             // rateLabel10
             // 
             rateLabel10.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel10.AutoSize = true;
             rateLabel10.Location = new Point(72, 468);
-            rateLabel10.Name = StringTable.fez(-863017100);
+            rateLabel10.Name = StringTable.GetString(-863017100);
             rateLabel10.Size = new Size(23, 12);
             rateLabel10.TabIndex = 6;
-            rateLabel10.Text = StringTable.fez(-863017148);
+            rateLabel10.Text = StringTable.GetString(-863017148);
             // 
             // rateLabel11
             // 
             rateLabel11.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel11.AutoSize = true;
             rateLabel11.Location = new Point(72, 495);
-            rateLabel11.Name = StringTable.fez(-863017133);
+            rateLabel11.Name = StringTable.GetString(-863017133);
             rateLabel11.Size = new Size(23, 12);
             rateLabel11.TabIndex = 6;
-            rateLabel11.Text = StringTable.fez(-863017053);
+            rateLabel11.Text = StringTable.GetString(-863017053);
             // 
             // rateLabel12
             // 
             rateLabel12.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel12.AutoSize = true;
             rateLabel12.Location = new Point(72, 522);
-            rateLabel12.Name = StringTable.fez(-863017042);
+            rateLabel12.Name = StringTable.GetString(-863017042);
             rateLabel12.Size = new Size(23, 12);
             rateLabel12.TabIndex = 6;
-            rateLabel12.Text = StringTable.fez(-863017026);
+            rateLabel12.Text = StringTable.GetString(-863017026);
             // 
             // rateLabel13
             // 
             rateLabel13.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel13.AutoSize = true;
             rateLabel13.Location = new Point(72, 549);
-            rateLabel13.Name = StringTable.fez(-863017083);
+            rateLabel13.Name = StringTable.GetString(-863017083);
             rateLabel13.Size = new Size(23, 12);
             rateLabel13.TabIndex = 6;
-            rateLabel13.Text = StringTable.fez(-863017067);
+            rateLabel13.Text = StringTable.GetString(-863017067);
             // 
             // rateLabel14
             // 
             rateLabel14.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel14.AutoSize = true;
             rateLabel14.Location = new Point(72, 576);
-            rateLabel14.Name = StringTable.fez(-863016992);
+            rateLabel14.Name = StringTable.GetString(-863016992);
             rateLabel14.Size = new Size(23, 12);
             rateLabel14.TabIndex = 6;
-            rateLabel14.Text = StringTable.fez(-863016976);
+            rateLabel14.Text = StringTable.GetString(-863016976);
             // 
             // rateLabel15
             // 
             rateLabel15.Anchor = System.Windows.Forms.AnchorStyles.Right;
             rateLabel15.AutoSize = true;
             rateLabel15.Location = new Point(72, 603);
-            rateLabel15.Name = StringTable.fez(-863016961);
+            rateLabel15.Name = StringTable.GetString(-863016961);
             rateLabel15.Size = new Size(23, 12);
             rateLabel15.TabIndex = 6;
-            rateLabel15.Text = StringTable.fez(-863017009);
+            rateLabel15.Text = StringTable.GetString(-863017009);
             // 
             // rateUpDown0
             // 
@@ -1127,7 +1127,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown0.MinimumText = null;
-            rateUpDown0.Name = StringTable.fez(-863016998);
+            rateUpDown0.Name = StringTable.GetString(-863016998);
             rateUpDown0.Size = new Size(100, 21);
             rateUpDown0.TabIndex = 3;
             rateUpDown0.Value = new decimal(new int[] {
@@ -1158,7 +1158,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown1.MinimumText = null;
-            rateUpDown1.Name = StringTable.fez(-863017430);
+            rateUpDown1.Name = StringTable.GetString(-863017430);
             rateUpDown1.Size = new Size(100, 21);
             rateUpDown1.TabIndex = 3;
             rateUpDown1.Value = new decimal(new int[] {
@@ -1189,7 +1189,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown2.MinimumText = null;
-            rateUpDown2.Name = StringTable.fez(-863017414);
+            rateUpDown2.Name = StringTable.GetString(-863017414);
             rateUpDown2.Size = new Size(100, 21);
             rateUpDown2.TabIndex = 3;
             rateUpDown2.Value = new decimal(new int[] {
@@ -1220,7 +1220,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown3.MinimumText = null;
-            rateUpDown3.Name = StringTable.fez(-863017462);
+            rateUpDown3.Name = StringTable.GetString(-863017462);
             rateUpDown3.Size = new Size(100, 21);
             rateUpDown3.TabIndex = 3;
             rateUpDown3.Value = new decimal(new int[] {
@@ -1251,7 +1251,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown4.MinimumText = null;
-            rateUpDown4.Name = StringTable.fez(-863017446);
+            rateUpDown4.Name = StringTable.GetString(-863017446);
             rateUpDown4.Size = new Size(100, 21);
             rateUpDown4.TabIndex = 3;
             rateUpDown4.Value = new decimal(new int[] {
@@ -1282,7 +1282,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown5.MinimumText = null;
-            rateUpDown5.Name = StringTable.fez(-863017366);
+            rateUpDown5.Name = StringTable.GetString(-863017366);
             rateUpDown5.Size = new Size(100, 21);
             rateUpDown5.TabIndex = 3;
             rateUpDown5.Value = new decimal(new int[] {
@@ -1313,7 +1313,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown6.MinimumText = null;
-            rateUpDown6.Name = StringTable.fez(-863017350);
+            rateUpDown6.Name = StringTable.GetString(-863017350);
             rateUpDown6.Size = new Size(100, 21);
             rateUpDown6.TabIndex = 3;
             rateUpDown6.Value = new decimal(new int[] {
@@ -1344,7 +1344,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown7.MinimumText = null;
-            rateUpDown7.Name = StringTable.fez(-863017398);
+            rateUpDown7.Name = StringTable.GetString(-863017398);
             rateUpDown7.Size = new Size(100, 21);
             rateUpDown7.TabIndex = 3;
             rateUpDown7.Value = new decimal(new int[] {
@@ -1375,7 +1375,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown8.MinimumText = null;
-            rateUpDown8.Name = StringTable.fez(-863017382);
+            rateUpDown8.Name = StringTable.GetString(-863017382);
             rateUpDown8.Size = new Size(100, 21);
             rateUpDown8.TabIndex = 3;
             rateUpDown8.Value = new decimal(new int[] {
@@ -1406,7 +1406,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown9.MinimumText = null;
-            rateUpDown9.Name = StringTable.fez(-863017302);
+            rateUpDown9.Name = StringTable.GetString(-863017302);
             rateUpDown9.Size = new Size(100, 21);
             rateUpDown9.TabIndex = 3;
             rateUpDown9.Value = new decimal(new int[] {
@@ -1437,7 +1437,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown10.MinimumText = null;
-            rateUpDown10.Name = StringTable.fez(-863017286);
+            rateUpDown10.Name = StringTable.GetString(-863017286);
             rateUpDown10.Size = new Size(100, 21);
             rateUpDown10.TabIndex = 3;
             rateUpDown10.Value = new decimal(new int[] {
@@ -1468,7 +1468,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown11.MinimumText = null;
-            rateUpDown11.Name = StringTable.fez(-863017334);
+            rateUpDown11.Name = StringTable.GetString(-863017334);
             rateUpDown11.Size = new Size(100, 21);
             rateUpDown11.TabIndex = 3;
             rateUpDown11.Value = new decimal(new int[] {
@@ -1499,7 +1499,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown14.MinimumText = null;
-            rateUpDown14.Name = StringTable.fez(-863017318);
+            rateUpDown14.Name = StringTable.GetString(-863017318);
             rateUpDown14.Size = new Size(100, 21);
             rateUpDown14.TabIndex = 3;
             rateUpDown14.Value = new decimal(new int[] {
@@ -1530,7 +1530,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown15.MinimumText = null;
-            rateUpDown15.Name = StringTable.fez(-863017238);
+            rateUpDown15.Name = StringTable.GetString(-863017238);
             rateUpDown15.Size = new Size(100, 21);
             rateUpDown15.TabIndex = 3;
             rateUpDown15.Value = new decimal(new int[] {
@@ -1544,7 +1544,7 @@ using BFDX.Windows.Forms;
             activationComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             activationComboBox.FormattingEnabled = true;
             activationComboBox.Location = new Point(101, 75);
-            activationComboBox.Name = StringTable.fez(-863015089);
+            activationComboBox.Name = StringTable.GetString(-863015089);
             activationComboBox.Size = new Size(142, 20);
             activationComboBox.TabIndex = 7;
             // 
@@ -1570,7 +1570,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown12.MinimumText = null;
-            rateUpDown12.Name = StringTable.fez(-863017222);
+            rateUpDown12.Name = StringTable.GetString(-863017222);
             rateUpDown12.Size = new Size(100, 21);
             rateUpDown12.TabIndex = 3;
             rateUpDown12.Value = new decimal(new int[] {
@@ -1601,7 +1601,7 @@ using BFDX.Windows.Forms;
             0,
             65536});
             rateUpDown13.MinimumText = null;
-            rateUpDown13.Name = StringTable.fez(-863017270);
+            rateUpDown13.Name = StringTable.GetString(-863017270);
             rateUpDown13.Size = new Size(100, 21);
             rateUpDown13.TabIndex = 3;
             rateUpDown13.Value = new decimal(new int[] {
@@ -1614,12 +1614,12 @@ using BFDX.Windows.Forms;
             // 
             titleLabel.BackColor = Color.Silver;
             titleLabel.Dock = DockStyle.Top;
-            titleLabel.Font = new Font(StringTable.fez(-863023764), 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
+            titleLabel.Font = new Font(StringTable.GetString(-863023764), 15.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(134)));
             titleLabel.Location = new Point(0, 0);
-            titleLabel.Name = StringTable.fez(-863023749);
+            titleLabel.Name = StringTable.GetString(-863023749);
             titleLabel.Size = new Size(286, 21);
             titleLabel.TabIndex = 3;
-            titleLabel.Text = StringTable.fez(-863017254);
+            titleLabel.Text = StringTable.GetString(-863017254);
             titleLabel.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // SetupEditorPanel
@@ -1628,7 +1628,7 @@ using BFDX.Windows.Forms;
             AutoScaleMode = AutoScaleMode.Font;
             Controls.Add(mainTable);
             Controls.Add(titleLabel);
-            Name = StringTable.fez(-863037147);
+            Name = StringTable.GetString(-863037147);
             Size = new Size(286, 665);
             Load += OnPanelLoad;
             Validated += OnPanelValidated;

@@ -1,4 +1,4 @@
-// Stand-in for the string store that the first commit hides its own strings behind. It holds no texts:
+// Stand-in for the string store that the program hides its own strings behind. It holds no texts:
 // every id gives a key made from the id alone, never the hidden text.
 using System;
 
@@ -7,15 +7,5 @@ public static class StringTable
     public static string GetString(int id)
     {
         return new Guid(id, 0, 0, new byte[8]).ToString();
-    }
-
-    public static string fez(int id)
-    {
-        return GetString(id);
-    }
-
-    public static string Get(int id)
-    {
-        return GetString(id);
     }
 }

@@ -90,8 +90,8 @@ public class CatalogTests
         Assert.Equal(new[] { "Model A", "Model B", "Model C", "Model D", "Report", "Model G" },
             new[] { DeviceCodes.ModelA, DeviceCodes.ModelB, DeviceCodes.ModelC, DeviceCodes.ModelD, DeviceCodes.ModelF, DeviceCodes.ModelG }
                 .Select(model => DeviceCatalog.DescribeCode("prefix" + model.Code)));
-        Assert.Equal(StringTable.Get(-863022066), DeviceCatalog.DescribeCode("prefix" + DeviceCodes.ModelE.Code));
-        Assert.Equal(StringTable.Get(-863022066), DeviceCatalog.DescribeCode("prefixZ999"));
+        Assert.Equal(StringTable.GetString(-863022066), DeviceCatalog.DescribeCode("prefix" + DeviceCodes.ModelE.Code));
+        Assert.Equal(StringTable.GetString(-863022066), DeviceCatalog.DescribeCode("prefixZ999"));
     }
 
     [Fact]

@@ -61,7 +61,7 @@ public class DataClassTests
     {
         RoamFunctionDescriptor model = new RoamFunctionDescriptor();
         Assert.True(model.RoamFunction);
-        Assert.Equal(StringTable.fez(-863021871), model.Name);
-        Assert.Equal(string.Format(StringTable.fez(-863022725), model.Name, ConfigLookup.evn(1328)), model.Description);
+        Assert.Equal(StringTable.GetString(-863021871), model.Name);
+        Assert.Equal(string.Format(StringTable.GetString(-863022725), model.Name, ConfigLookup.GetText(1328)), model.Description);
     }
 }

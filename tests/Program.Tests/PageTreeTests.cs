@@ -56,8 +56,8 @@ public class PageTreeTests
             Assert.DoesNotContain("Settings", Ui.Texts(root.Nodes));
             window.ConfiguresServer(true);
             Assert.Equal("Settings", root.Nodes[3].Text);
-            Assert.Equal(new[] { "Software" + StringTable.Get(-863015014) + "settings", "Data communication" + StringTable.Get(-862979968),
-                "Data communication" + StringTable.Get(-862979956) }, Ui.Texts(root.Nodes[3].Nodes));
+            Assert.Equal(new[] { "Software" + StringTable.GetString(-863015014) + "settings", "Data communication" + StringTable.GetString(-862979968),
+                "Data communication" + StringTable.GetString(-862979956) }, Ui.Texts(root.Nodes[3].Nodes));
         }
         using (MenuForm window = Ui.Window(Feature.ConfigureServer))
         {

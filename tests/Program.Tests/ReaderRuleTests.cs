@@ -8,7 +8,7 @@ public class ReaderRuleTests
 {
     private static string Name(int id)
     {
-        return StringTable.Get(id);
+        return StringTable.GetString(id);
     }
 
     /// <summary>
