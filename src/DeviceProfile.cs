@@ -56,11 +56,6 @@ public sealed class DeviceProfile
         return features;
     }
 
-    public FeatureFlags __n7dbb1ac66ab8159d09829c73()
-    {
-        return GetFeatures();
-    }
-
     public FeatureFlags GetCommunicationFeatures()
     {
         return communicationFeatures;

@@ -265,32 +265,32 @@ public sealed class FeatureFlags
         return on.Contains(Feature.ConfigureServer);
     }
 
-    public bool __n08b8f62b04975fa0c01109cd()
+    public bool HasSetupMode()
     {
         return on.Contains(Feature.SetupMode);
     }
 
-    public bool __nba01549b81c6aa0dbe501a28()
+    public bool HasSetupOption()
     {
         return on.Contains(Feature.SetupOption);
     }
 
-    public bool __n7e5989dfba2720bd88dafa70()
+    public bool HasSetupActivation()
     {
         return on.Contains(Feature.SetupActivation);
     }
 
-    public bool __n1ea64785a0a36aac02c7f9d7()
+    public bool HasSetupLevel()
     {
         return on.Contains(Feature.SetupLevel);
     }
 
-    public bool __na40543bfb9e9b510d1292a27()
+    public bool HasSetupNoise()
     {
         return on.Contains(Feature.SetupNoise);
     }
 
-    public bool __n5c1ab46a79120b04e15b9a21()
+    public bool HasSetupRates()
     {
         return on.Contains(Feature.SetupRates);
     }

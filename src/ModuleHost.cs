@@ -50,11 +50,6 @@ public sealed class ModuleHost
         return profile;
     }
 
-    public DeviceProfile __nd6e3a6e7a43d4aae4872503f()
-    {
-        return GetProfile();
-    }
-
     public ProjectDocument GetDocument()
     {
         return document;

@@ -73,7 +73,7 @@ using BFDX.Windows.Forms;
             modeItems = new List<KeyValuePair<int, string>>();
             host = moduleHost;
             // The flags are read once here. Later changes on the host are not seen by this panel.
-            flags = moduleHost.__nd6e3a6e7a43d4aae4872503f().__n7dbb1ac66ab8159d09829c73();
+            flags = moduleHost.GetProfile().GetFeatures();
             InitializeComponent();
         }
         #endregion
@@ -158,29 +158,29 @@ using BFDX.Windows.Forms;
                 SuspendLayout();
                 // The same flag gates ShowSetup and CommitSetup, so a hidden field is neither
                 // loaded nor written back.
-                modeLabel.Visible = modeComboBox.Visible = flags.__n08b8f62b04975fa0c01109cd();
+                modeLabel.Visible = modeComboBox.Visible = flags.HasSetupMode();
                 modeLabel.Text = ConfigLookup.GetText(6474);
                 // ValueMember and DisplayMember are set before DataSource, so from the first bound
                 // item on SelectedValue yields the value member, which OnModeChanged casts to int.
                 modeComboBox.ValueMember = StringTable.GetString(-863027098);
                 modeComboBox.DisplayMember = StringTable.GetString(-863027092);
                 modeComboBox.DataSource = ComboSources.axs();
-                optionLabel.Visible = optionComboBox.Visible = flags.__nba01549b81c6aa0dbe501a28();
+                optionLabel.Visible = optionComboBox.Visible = flags.HasSetupOption();
                 optionLabel.Text = ConfigLookup.GetText(6482);
                 optionComboBox.ValueMember = StringTable.GetString(-863027098);
                 optionComboBox.DisplayMember = StringTable.GetString(-863027092);
                 optionComboBox.DataSource = ComboSources.axs(false, true, false, false);
-                activationLabel.Visible = activationComboBox.Visible = flags.__n7e5989dfba2720bd88dafa70();
+                activationLabel.Visible = activationComboBox.Visible = flags.HasSetupActivation();
                 activationLabel.Text = ConfigLookup.GetText(6483);
                 activationComboBox.ValueMember = StringTable.GetString(-863027098);
                 activationComboBox.DisplayMember = StringTable.GetString(-863027092);
                 activationComboBox.DataSource = ComboSources.axs(false, true, false, false);
-                levelLabel.Visible = levelUpDown.Visible = flags.__n1ea64785a0a36aac02c7f9d7();
+                levelLabel.Visible = levelUpDown.Visible = flags.HasSetupLevel();
                 levelLabel.Text = ConfigLookup.GetText(6484);
-                noiseLabel.Visible = noiseUpDown.Visible = flags.__na40543bfb9e9b510d1292a27();
+                noiseLabel.Visible = noiseUpDown.Visible = flags.HasSetupNoise();
                 noiseLabel.Text = ConfigLookup.GetText(6485);
                 noiseUpDown.MinimumText = ConfigLookup.GetText(3659);
-                rateHeaderLabel.Visible = rateLabel0.Visible = rateUpDown0.Visible = rateLabel1.Visible = rateUpDown1.Visible = rateLabel2.Visible = rateUpDown2.Visible = rateLabel3.Visible = rateUpDown3.Visible = rateLabel4.Visible = rateUpDown4.Visible = rateLabel5.Visible = rateUpDown5.Visible = rateLabel6.Visible = rateUpDown6.Visible = rateLabel7.Visible = rateUpDown7.Visible = rateLabel8.Visible = rateUpDown8.Visible = rateLabel9.Visible = rateUpDown9.Visible = rateLabel10.Visible = rateUpDown10.Visible = rateLabel11.Visible = rateUpDown11.Visible = rateLabel12.Visible = rateUpDown12.Visible = rateLabel13.Visible = rateUpDown13.Visible = rateLabel14.Visible = rateUpDown14.Visible = rateLabel15.Visible = rateUpDown15.Visible = flags.__n5c1ab46a79120b04e15b9a21();
+                rateHeaderLabel.Visible = rateLabel0.Visible = rateUpDown0.Visible = rateLabel1.Visible = rateUpDown1.Visible = rateLabel2.Visible = rateUpDown2.Visible = rateLabel3.Visible = rateUpDown3.Visible = rateLabel4.Visible = rateUpDown4.Visible = rateLabel5.Visible = rateUpDown5.Visible = rateLabel6.Visible = rateUpDown6.Visible = rateLabel7.Visible = rateUpDown7.Visible = rateLabel8.Visible = rateUpDown8.Visible = rateLabel9.Visible = rateUpDown9.Visible = rateLabel10.Visible = rateUpDown10.Visible = rateLabel11.Visible = rateUpDown11.Visible = rateLabel12.Visible = rateUpDown12.Visible = rateLabel13.Visible = rateUpDown13.Visible = rateLabel14.Visible = rateUpDown14.Visible = rateLabel15.Visible = rateUpDown15.Visible = flags.HasSetupRates();
                 rateUpDown0.MinimumText = rateUpDown1.MinimumText = rateUpDown2.MinimumText = rateUpDown3.MinimumText = rateUpDown4.MinimumText = rateUpDown5.MinimumText = rateUpDown6.MinimumText = rateUpDown7.MinimumText = rateUpDown8.MinimumText = rateUpDown9.MinimumText = rateUpDown10.MinimumText = rateUpDown11.MinimumText = rateUpDown12.MinimumText = rateUpDown13.MinimumText = rateUpDown14.MinimumText = rateUpDown15.MinimumText = ConfigLookup.GetText(1824);
                 rateHeaderLabel.Text = ConfigLookup.GetText(6486);
                 for (int i = 0; i < 16; i++) {
@@ -211,7 +211,7 @@ using BFDX.Windows.Forms;
             }
             if (IsHandleCreated && setup != null) {
                 titleLabel.Text = setup.grf();
-                if (flags.__n08b8f62b04975fa0c01109cd()) {
+                if (flags.HasSetupMode()) {
                     modeComboBox.SelectedValue = setup.bnd();
                     // Setting SelectedValue to a value not in the list leaves nothing selected, so
                     // the first item is used instead. An empty list leaves the selection null.
@@ -225,24 +225,24 @@ using BFDX.Windows.Forms;
                     // below, because it overwrites all three.
                     OnModeChanged(modeComboBox, null);
                 }
-                if (flags.__nba01549b81c6aa0dbe501a28()) {
+                if (flags.HasSetupOption()) {
                     optionComboBox.SelectedValue = setup.bne();
                     if (optionComboBox.SelectedValue == null && optionComboBox.Items.Count > 0) {
                         optionComboBox.SelectedIndex = 0;
                     }
                 }
-                if (flags.__n7e5989dfba2720bd88dafa70()) {
+                if (flags.HasSetupActivation()) {
                     activationComboBox.SelectedValue = setup.bnf();
                     if (activationComboBox.SelectedValue == null && activationComboBox.Items.Count > 0) {
                         activationComboBox.SelectedIndex = 0;
                     }
                 }
-                if (flags.__n1ea64785a0a36aac02c7f9d7()) {
+                if (flags.HasSetupLevel()) {
                     // The stored level must lie within the editor's range of 33 to 155. It is set
                     // after OnModeChanged so that the stored level replaces the preset one.
                     levelUpDown.Value = setup.bng();
                 }
-                if (flags.__na40543bfb9e9b510d1292a27()) {
+                if (flags.HasSetupNoise()) {
                     // The stored noise must lie within 0 to 500. It is loaded after OnModeChanged
                     // so that it survives the reset to 0 there.
                     noiseUpDown.Value = setup.bnh();
@@ -250,7 +250,7 @@ using BFDX.Windows.Forms;
                 // Stored rates are shown only when the stored mode is 15. For any other stored
                 // mode the editors keep the preset figures OnModeChanged just wrote. The test
                 // reads the stored mode, not the combo selection.
-                if (flags.__n5c1ab46a79120b04e15b9a21() && setup.bnd() == 15) {
+                if (flags.HasSetupRates() && setup.bnd() == 15) {
                     for (int i = 0; i < 16; i++) {
                         // A rate editor that is not found by name is skipped and keeps its preset
                         // value.
@@ -273,26 +273,26 @@ using BFDX.Windows.Forms;
         void CommitSetup()
         {
             if (setup != null) {
-                if (flags.__n08b8f62b04975fa0c01109cd()) {
+                if (flags.HasSetupMode()) {
                     // The cast needs a selected item whose value is a boxed int. ShowSetup selects
                     // the first item when the stored value is absent, so this holds whenever the
                     // list has items.
                     setup.bnd((int)modeComboBox.SelectedValue);
                 }
-                if (flags.__nba01549b81c6aa0dbe501a28()) {
+                if (flags.HasSetupOption()) {
                     setup.bne((int)optionComboBox.SelectedValue);
                 }
-                if (flags.__n7e5989dfba2720bd88dafa70()) {
+                if (flags.HasSetupActivation()) {
                     setup.bnf((int)activationComboBox.SelectedValue);
                 }
-                if (flags.__n1ea64785a0a36aac02c7f9d7()) {
+                if (flags.HasSetupLevel()) {
                     // The int cast drops any fraction the editor holds.
                     setup.bng((int)levelUpDown.Value);
                 }
-                if (flags.__na40543bfb9e9b510d1292a27()) {
+                if (flags.HasSetupNoise()) {
                     setup.bnh((int)noiseUpDown.Value);
                 }
-                if (flags.__n5c1ab46a79120b04e15b9a21()) {
+                if (flags.HasSetupRates()) {
                     for (int i = 0; i < 16; i++) {
                         string a = string.Format(StringTable.GetString(-863017620), i.ToString(StringTable.GetString(-863018915)));
                         NumericUpDown c = ControlHelper.cvz<Control>(mainTable.Controls.Find(a, true)) as NumericUpDown;
