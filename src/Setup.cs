@@ -17,62 +17,62 @@ public sealed class Setup
         this.title = title;
     }
 
-    public string grf()
+    public string GetTitle()
     {
         return title;
     }
 
-    public int bnd()
+    public int GetMode()
     {
         return mode;
     }
 
-    public void bnd(int value)
+    public void SetMode(int value)
     {
         mode = value;
     }
 
-    public int bne()
+    public int GetOption()
     {
         return option;
     }
 
-    public void bne(int value)
+    public void SetOption(int value)
     {
         option = value;
     }
 
-    public int bnf()
+    public int GetActivation()
     {
         return activation;
     }
 
-    public void bnf(int value)
+    public void SetActivation(int value)
     {
         activation = value;
     }
 
-    public int bng()
+    public int GetLevel()
     {
         return level;
     }
 
-    public void bng(int value)
+    public void SetLevel(int value)
     {
         level = value;
     }
 
-    public int bnh()
+    public int GetNoise()
     {
         return noise;
     }
 
-    public void bnh(int value)
+    public void SetNoise(int value)
     {
         noise = value;
     }
 
-    public decimal[] grg()
+    public decimal[] GetRates()
     {
         return rates;
     }

@@ -210,9 +210,9 @@ using BFDX.Windows.Forms;
                 return;
             }
             if (IsHandleCreated && setup != null) {
-                titleLabel.Text = setup.grf();
+                titleLabel.Text = setup.GetTitle();
                 if (flags.HasSetupMode()) {
-                    modeComboBox.SelectedValue = setup.bnd();
+                    modeComboBox.SelectedValue = setup.GetMode();
                     // Setting SelectedValue to a value not in the list leaves nothing selected, so
                     // the first item is used instead. An empty list leaves the selection null.
                     if (modeComboBox.SelectedValue == null && modeComboBox.Items.Count > 0) {
@@ -226,13 +226,13 @@ using BFDX.Windows.Forms;
                     OnModeChanged(modeComboBox, null);
                 }
                 if (flags.HasSetupOption()) {
-                    optionComboBox.SelectedValue = setup.bne();
+                    optionComboBox.SelectedValue = setup.GetOption();
                     if (optionComboBox.SelectedValue == null && optionComboBox.Items.Count > 0) {
                         optionComboBox.SelectedIndex = 0;
                     }
                 }
                 if (flags.HasSetupActivation()) {
-                    activationComboBox.SelectedValue = setup.bnf();
+                    activationComboBox.SelectedValue = setup.GetActivation();
                     if (activationComboBox.SelectedValue == null && activationComboBox.Items.Count > 0) {
                         activationComboBox.SelectedIndex = 0;
                     }
@@ -240,17 +240,17 @@ using BFDX.Windows.Forms;
                 if (flags.HasSetupLevel()) {
                     // The stored level must lie within the editor's range of 33 to 155. It is set
                     // after OnModeChanged so that the stored level replaces the preset one.
-                    levelUpDown.Value = setup.bng();
+                    levelUpDown.Value = setup.GetLevel();
                 }
                 if (flags.HasSetupNoise()) {
                     // The stored noise must lie within 0 to 500. It is loaded after OnModeChanged
                     // so that it survives the reset to 0 there.
-                    noiseUpDown.Value = setup.bnh();
+                    noiseUpDown.Value = setup.GetNoise();
                 }
                 // Stored rates are shown only when the stored mode is 15. For any other stored
                 // mode the editors keep the preset figures OnModeChanged just wrote. The test
                 // reads the stored mode, not the combo selection.
-                if (flags.HasSetupRates() && setup.bnd() == 15) {
+                if (flags.HasSetupRates() && setup.GetMode() == 15) {
                     for (int i = 0; i < 16; i++) {
                         // A rate editor that is not found by name is skipped and keeps its preset
                         // value.
@@ -261,7 +261,7 @@ using BFDX.Windows.Forms;
                         // Each stored rate must lie within the editor's range, 287.9 to 3000.0, in
                         // steps of 0.1. Minimum 2879 and Maximum 30000 are both given at scale 1,
                         // so 2879 gives 287.9.
-                        a.Value = setup.grg()[i];
+                        a.Value = setup.GetRates()[i];
                     }
                 }
             }
@@ -277,20 +277,20 @@ using BFDX.Windows.Forms;
                     // The cast needs a selected item whose value is a boxed int. ShowSetup selects
                     // the first item when the stored value is absent, so this holds whenever the
                     // list has items.
-                    setup.bnd((int)modeComboBox.SelectedValue);
+                    setup.SetMode((int)modeComboBox.SelectedValue);
                 }
                 if (flags.HasSetupOption()) {
-                    setup.bne((int)optionComboBox.SelectedValue);
+                    setup.SetOption((int)optionComboBox.SelectedValue);
                 }
                 if (flags.HasSetupActivation()) {
-                    setup.bnf((int)activationComboBox.SelectedValue);
+                    setup.SetActivation((int)activationComboBox.SelectedValue);
                 }
                 if (flags.HasSetupLevel()) {
                     // The int cast drops any fraction the editor holds.
-                    setup.bng((int)levelUpDown.Value);
+                    setup.SetLevel((int)levelUpDown.Value);
                 }
                 if (flags.HasSetupNoise()) {
-                    setup.bnh((int)noiseUpDown.Value);
+                    setup.SetNoise((int)noiseUpDown.Value);
                 }
                 if (flags.HasSetupRates()) {
                     for (int i = 0; i < 16; i++) {
@@ -302,7 +302,7 @@ using BFDX.Windows.Forms;
                         if (c == null) {
                             continue;
                         }
-                        setup.grg()[i] = c.Value;
+                        setup.GetRates()[i] = c.Value;
                     }
                 }
             }

@@ -76,8 +76,8 @@ public class DocumentWindowTests
             tree.SelectedNode = tree.Nodes[0];
             Application.DoEvents();
             Setup setup = window.Document().Setup;
-            Assert.Equal(12, setup.bnd());
-            Assert.Equal(33, setup.bng());
+            Assert.Equal(12, setup.GetMode());
+            Assert.Equal(33, setup.GetLevel());
         }
     }
 

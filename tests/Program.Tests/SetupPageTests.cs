@@ -50,9 +50,9 @@ public class SetupPageTests
             ModuleHost host = new ModuleHost(DeviceCatalog.SortedDevices()[0]);
             SetupEditorPanel page = new SetupEditorPanel(ref host);
             Setup setup = new Setup("stored");
-            setup.bnd(15);
-            setup.bng(100);
-            setup.bnh(20);
+            setup.SetMode(15);
+            setup.SetLevel(100);
+            setup.SetNoise(20);
             page.SetSetup(setup);
             TextBox other = new TextBox();
             form.Controls.Add(other);
@@ -65,9 +65,9 @@ public class SetupPageTests
             level.Focus();
             other.Focus();
             Application.DoEvents();
-            Assert.Equal(15, setup.bnd());
-            Assert.Equal(100, setup.bng());
-            Assert.Equal(20, setup.bnh());
+            Assert.Equal(15, setup.GetMode());
+            Assert.Equal(100, setup.GetLevel());
+            Assert.Equal(20, setup.GetNoise());
         }
     }
 }
