@@ -365,7 +365,7 @@ internal sealed partial class PageXmlHelper
             if (flags.SupportsCallCount())
             {
                 text = AttributeValueMethod(node, StringTable.GetString(-863034532), string.Empty);
-                target.OneTouchCalls(Convert.ToInt32(text));
+                target.SetOneTouchCallCount(Convert.ToInt32(text));
             }
 
             XmlNode node2;
@@ -513,7 +513,7 @@ internal sealed partial class PageXmlHelper
                     // Enum.Parse is case-sensitive and also accepts a numeric string, even one
                     // that names no defined member; an empty value throws ArgumentException and
                     // the method returns false.
-                    target.OneTouchCalls()[i].SetValue((OneTouchCallTypes)Enum.Parse(typeof(OneTouchCallTypes),
+                    target.OneTouchCalls()[i].SetCallType((OneTouchCallTypes)Enum.Parse(typeof(OneTouchCallTypes),
                         AttributeValueMethod(xXmlNodeList[i], StringTable.GetString(-863034719), string.Empty)));
                     target.OneTouchCalls()[i].SetExtraValue(Convert.ToInt32(
                         AttributeValueMethod(xXmlNodeList[i], StringTable.GetString(-863034696), string.Empty)));
@@ -560,7 +560,7 @@ internal sealed partial class PageXmlHelper
                 // Text items are matched by the number attribute, unlike the call list; the order
                 // of the elements in the file does not matter.
                 int num = Convert.ToInt32(AttributeValueMethod(node2, StringTable.GetString(-863024389), string.Empty));
-                TextItem item = target.return_name(num);
+                TextItem item = target.GetItem(num);
                 // The text is stored as read, with no conversion.
                 item.Text = AttributeValueMethod(node2, StringTable.GetString(-863023725), string.Empty);
             }

@@ -16,10 +16,7 @@ namespace JALBETIX.DP015P2.BaseClass.Datas
             return calls;
         }
 
-        /// <summary>
-        /// Sets the number of one-touch calls.
-        /// </summary>
-        public void OneTouchCalls(int count)
+        public void SetOneTouchCallCount(int count)
         {
             callCount = count;
         }
@@ -82,7 +79,7 @@ namespace JALBETIX.DP015P2.BaseClass.Datas
             return type;
         }
 
-        public void SetValue(OneTouchCallTypes value)
+        public void SetCallType(OneTouchCallTypes value)
         {
             type = value;
         }

@@ -9,7 +9,7 @@ namespace JALBETIX.DP015P2.BaseClass.Datas
     {
         private readonly SortedDictionary<int, TextItem> items = new SortedDictionary<int, TextItem>();
 
-        public TextItem return_name(int number)
+        public TextItem GetItem(int number)
         {
             TextItem item;
             if (!items.TryGetValue(number, out item))

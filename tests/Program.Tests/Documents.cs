@@ -20,12 +20,12 @@ internal static class Documents
         settings.SetOptionE(5);
         settings.SetOptionV(40);
         OneTouchCallTarget calls = document.GetOneTouchCalls();
-        calls.OneTouchCalls(3);
+        calls.SetOneTouchCallCount(3);
         calls.OneTouchCalls().SetSecondValue(12);
         calls.OneTouchCalls()[4].SetFirstValue(4);
-        calls.OneTouchCalls()[5].SetValue((OneTouchCallTypes)2);
+        calls.OneTouchCalls()[5].SetCallType((OneTouchCallTypes)2);
         calls.SecondaryCalls()[2].SetSecondValue(22);
-        document.GetTextItems().return_name(3).Text = "three";
+        document.GetTextItems().GetItem(3).Text = "three";
         document.GetNode().Assign(4);
         document.GetFlagHolder().SetEnabled(true);
         document.GetFlags().Assign(true);
@@ -65,7 +65,7 @@ internal static class Documents
         Assert.Equal(4, calls.OneTouchCalls()[4].GetFirstValue());
         Assert.Equal((OneTouchCallTypes)2, calls.OneTouchCalls()[5].GetCallType());
         Assert.Equal(22, calls.SecondaryCalls()[2].GetSecondValue());
-        Assert.Equal("three", document.GetTextItems().return_name(3).Text);
+        Assert.Equal("three", document.GetTextItems().GetItem(3).Text);
         Assert.Equal(4, document.GetNode().GetNumber());
         Assert.True(document.GetFlagHolder().IsEnabled());
         Assert.True(document.GetFlags().IsSwitchedOn());

@@ -152,8 +152,8 @@ public class ReaderRuleTests
             {
                 document.GetOneTouchCalls().OneTouchCalls()[0].SetValue(100);
                 document.GetOneTouchCalls().OneTouchCalls()[1].SetValue(200);
-                document.GetTextItems().return_name(1).Text = "one";
-                document.GetTextItems().return_name(2).Text = "two";
+                document.GetTextItems().GetItem(1).Text = "one";
+                document.GetTextItems().GetItem(2).Text = "two";
             });
             XmlNode calls = Part(xml, -863034549)[Name(-863034783)];
             calls.PrependChild(calls.ChildNodes[1]);
@@ -162,8 +162,8 @@ public class ReaderRuleTests
             ProjectDocument opened = Open(form, xml);
             Assert.Equal(200, opened.GetOneTouchCalls().OneTouchCalls()[0].GetValue());
             Assert.Equal(100, opened.GetOneTouchCalls().OneTouchCalls()[1].GetValue());
-            Assert.Equal("one", opened.GetTextItems().return_name(1).Text);
-            Assert.Equal("two", opened.GetTextItems().return_name(2).Text);
+            Assert.Equal("one", opened.GetTextItems().GetItem(1).Text);
+            Assert.Equal("two", opened.GetTextItems().GetItem(2).Text);
         }
     }
 
