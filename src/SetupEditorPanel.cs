@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using BFDX.Windows.Forms;
 
@@ -129,13 +130,13 @@ using BFDX.Windows.Forms;
         /// </summary>
         void OnTableClick(object sender, EventArgs e)
         {
-            var c = sender as TableLayoutPanel;
-            if (c == null) {
+            var table = sender as TableLayoutPanel;
+            if (table == null) {
                 return;
             }
             // Giving the table focus means a click on its empty area moves focus off the editor
             // currently in use.
-            c.Select();
+            table.Select();
         }
         #endregion
 
@@ -147,8 +148,8 @@ using BFDX.Windows.Forms;
         {
             // Re-enters on the UI thread; Invoke waits for that call to finish before returning.
             if (InvokeRequired) {
-                MethodInvoker c = new MethodInvoker(InitializeFields);
-                Invoke(c);
+                MethodInvoker invoker = new MethodInvoker(InitializeFields);
+                Invoke(invoker);
                 return;
             }
             if (IsHandleCreated) {
@@ -186,9 +187,9 @@ using BFDX.Windows.Forms;
                 for (int i = 0; i < 16; i++) {
                     // Each label is found by a name built from its index. A label that is not
                     // found keeps its designer text.
-                    Label c = ControlHelper.cvz<Control>(mainTable.Controls.Find(string.Format(StringTable.GetString(-863017709), i.ToString(StringTable.GetString(-863018915))), true)) as Label;
-                    if (c != null) {
-                        c.Text = string.Format(ConfigLookup.GetText(6536), i.ToString(StringTable.GetString(-863018915))) + StringTable.GetString(-863017631);
+                    Label label = mainTable.Controls.Find(string.Format(StringTable.GetString(-863017709), i.ToString(StringTable.GetString(-863018915))), true).FirstOrDefault() as Label;
+                    if (label != null) {
+                        label.Text = string.Format(ConfigLookup.GetText(6536), i.ToString(StringTable.GetString(-863018915))) + StringTable.GetString(-863017631);
                     }
                 }
                 mainTable.ResumeLayout(false);
@@ -205,8 +206,8 @@ using BFDX.Windows.Forms;
         {
             // Re-enters on the UI thread, like InitializeFields, before touching any control.
             if (InvokeRequired) {
-                MethodInvoker a = new MethodInvoker(ShowSetup);
-                Invoke(a);
+                MethodInvoker invoker = new MethodInvoker(ShowSetup);
+                Invoke(invoker);
                 return;
             }
             if (IsHandleCreated && setup != null) {
@@ -254,14 +255,14 @@ using BFDX.Windows.Forms;
                     for (int i = 0; i < 16; i++) {
                         // A rate editor that is not found by name is skipped and keeps its preset
                         // value.
-                        NumericUpDown a = ControlHelper.cvz<Control>(mainTable.Controls.Find(string.Format(StringTable.GetString(-863017620), i.ToString(StringTable.GetString(-863018915))), true)) as NumericUpDown;
-                        if (a == null) {
+                        NumericUpDown rateUpDown = mainTable.Controls.Find(string.Format(StringTable.GetString(-863017620), i.ToString(StringTable.GetString(-863018915))), true).FirstOrDefault() as NumericUpDown;
+                        if (rateUpDown == null) {
                             continue;
                         }
                         // Each stored rate must lie within the editor's range, 287.9 to 3000.0, in
                         // steps of 0.1. Minimum 2879 and Maximum 30000 are both given at scale 1,
                         // so 2879 gives 287.9.
-                        a.Value = setup.GetRates()[i];
+                        rateUpDown.Value = setup.GetRates()[i];
                     }
                 }
             }
@@ -294,15 +295,15 @@ using BFDX.Windows.Forms;
                 }
                 if (flags.HasSetupRates()) {
                     for (int i = 0; i < 16; i++) {
-                        string a = string.Format(StringTable.GetString(-863017620), i.ToString(StringTable.GetString(-863018915)));
-                        NumericUpDown c = ControlHelper.cvz<Control>(mainTable.Controls.Find(a, true)) as NumericUpDown;
+                        string name = string.Format(StringTable.GetString(-863017620), i.ToString(StringTable.GetString(-863018915)));
+                        NumericUpDown rateUpDown = mainTable.Controls.Find(name, true).FirstOrDefault() as NumericUpDown;
                         // All sixteen editors are written back whatever the mode, so in a preset
                         // mode the stored rates become that mode's figures. A rate editor that is
                         // not found by name is skipped, as in ShowSetup.
-                        if (c == null) {
+                        if (rateUpDown == null) {
                             continue;
                         }
-                        setup.GetRates()[i] = c.Value;
+                        setup.GetRates()[i] = rateUpDown.Value;
                     }
                 }
             }
@@ -316,7 +317,7 @@ using BFDX.Windows.Forms;
             // SelectedValue is null while the list is empty or nothing is selected; the handler
             // then changes nothing.
             if (modeComboBox.SelectedValue != null) {
-                int c = (int)modeComboBox.SelectedValue;
+                int mode = (int)modeComboBox.SelectedValue;
                 // All rate editors are disabled first, and only case 15 turns them back on. A mode
                 // with no case leaves them disabled with their current values, though noise is
                 // still reset.
@@ -325,7 +326,7 @@ using BFDX.Windows.Forms;
                 // every mode except 14 and 15 it also replaces the level and all sixteen rates, so
                 // a user's edits to these are lost when the mode is changed.
                 noiseUpDown.Value = 0;
-                switch (c) {
+                switch (mode) {
                     case 0:
                         rateUpDown0.Value = 2400;
                         rateUpDown1.Value = 1060;
