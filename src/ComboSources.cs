@@ -9,7 +9,7 @@ public static class ComboSources
     /// <summary>
     /// The sixteen modes, 0 to 15.
     /// </summary>
-    public static DataTable axs()
+    public static DataTable Modes()
     {
         DataTable table = CreateTable();
         for (int i = 0; i < 16; i++)
@@ -22,7 +22,7 @@ public static class ComboSources
     /// <summary>
     /// The choices 0 to 3, each one listed only when its flag is set.
     /// </summary>
-    public static DataTable axs(bool first, bool second, bool third, bool fourth)
+    public static DataTable Choices(bool first, bool second, bool third, bool fourth)
     {
         DataTable table = CreateTable();
         bool[] present = { first, second, third, fourth };

@@ -171,7 +171,7 @@ public sealed partial class OptionsControl : UserControl
             {
                 comboBox.ValueMember = StringTable.GetString(-863027098);
                 comboBox.DisplayMember = StringTable.GetString(-863027092);
-                comboBox.DataSource = ComboSources.axs();
+                comboBox.DataSource = ComboSources.Modes();
             }
             object value;
             if (!values.TryGetValue(control.Name, out value))
