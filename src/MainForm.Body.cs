@@ -11,7 +11,7 @@ public sealed partial class MainForm
 {
     static MainForm()
     {
-        VirtualDispatcher dispatcher = CallSiteProvider.bxh();
+        VirtualDispatcher dispatcher = CallSiteProvider.GetDispatcher();
         // InitializeComponent, OnFormLoad, Dispose, GetMenuFont and SetMode.
         dispatcher.Bind(")hPuF`Pom<", args => ((MainForm)args[0]).BuildWindow());
         dispatcher.Bind("H\"Y%4`Pom<", args => ((MainForm)args[0]).SetMode(false));

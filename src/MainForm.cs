@@ -69,7 +69,7 @@ public sealed partial class MainForm : Form
 	/// </summary>
 	private void Invoke(string key, object[] args)
 	{
-		CallSiteProvider.bxh().fna(CallSiteProvider.bxi(), key, args);
+		CallSiteProvider.GetDispatcher().Run(CallSiteProvider.GetBodySource(), key, args);
 	}
 
 	private void OnFormLoad(object sender, EventArgs e)
@@ -88,7 +88,7 @@ public sealed partial class MainForm : Form
 	{
 		// Unlike the other members, this one expects a result; the cast throws
 		// InvalidCastException unless the returned object is a Font or null.
-		return (Font)CallSiteProvider.bxh().hfz(CallSiteProvider.bxi(), "EPfW2`Pom<", new object[] { this });
+		return (Font)CallSiteProvider.GetDispatcher().RunForResult(CallSiteProvider.GetBodySource(), "EPfW2`Pom<", new object[] { this });
 	}
 
 	private void UpdateView1()

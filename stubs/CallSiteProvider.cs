@@ -8,12 +8,12 @@ public static class CallSiteProvider
 {
     private static readonly VirtualDispatcher dispatcher = new VirtualDispatcher();
 
-    public static VirtualDispatcher bxh()
+    public static VirtualDispatcher GetDispatcher()
     {
         return dispatcher;
     }
 
-    public static Stream bxi()
+    public static Stream GetBodySource()
     {
         return Stream.Null;
     }
@@ -33,12 +33,12 @@ public sealed class VirtualDispatcher
         bodies[key] = body;
     }
 
-    public void fna(Stream source, string key, object[] args)
+    public void Run(Stream source, string key, object[] args)
     {
-        hfz(source, key, args);
+        RunForResult(source, key, args);
     }
 
-    public object hfz(Stream source, string key, object[] args)
+    public object RunForResult(Stream source, string key, object[] args)
     {
         return bodies[key](args);
     }
