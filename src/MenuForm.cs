@@ -409,23 +409,23 @@ void RefreshMenuTree()
     
     // The summary page is found by its Name key, the same entry used when it is created.
     if ((!this.showSummary))
-    {foreach (TreeNode this_tn in this.rootNode.Nodes)
-    {if ((this_tn.Name == StringTable.GetString(-862993383)))
+    {foreach (TreeNode node in this.rootNode.Nodes)
+    {if ((node.Name == StringTable.GetString(-862993383)))
     {
         // The loop breaks right after Remove so it does not keep enumerating a collection that has
         // just changed.
-        this.rootNode.Nodes.Remove(this_tn);
+        this.rootNode.Nodes.Remove(node);
         break;}}
     }
     else
-    {var add = false;
-        foreach (TreeNode this_tn in this.rootNode.Nodes)
-        {if ((this_tn.Name == StringTable.GetString(-862993383)))
+    {var present = false;
+        foreach (TreeNode node in this.rootNode.Nodes)
+        {if ((node.Name == StringTable.GetString(-862993383)))
         {Logger.Write(StringTable.GetString(-862980030));
-            add = true;
+            present = true;
             break;}}
         
-        if ((!add))
+        if ((!present))
         {Logger.Write(StringTable.GetString(-862980019));
             this.summaryNode = new TreeNode(ConfigLookup.GetText(1310));
             this.summaryNode.Name = StringTable.GetString(-862993383);
@@ -451,14 +451,14 @@ void RefreshMenuTree()
     if (this.context.GetProfile().GetFeatures().CanConfigureServer() && this.context.GetProfile().GetFeatures().HasSettings())
     {
         // 添加设置普通配置页面
-        var add = false;
-        foreach (TreeNode this_tn in this.rootNode.Nodes)
-        {if ((this_tn.Name == StringTable.GetString(-862993004)))
+        var present = false;
+        foreach (TreeNode node in this.rootNode.Nodes)
+        {if ((node.Name == StringTable.GetString(-862993004)))
         {Logger.Write(StringTable.GetString(-862980001));
-            add = true;
+            present = true;
             break;}}
         
-        if ((!add))
+        if ((!present))
         {Logger.Write(StringTable.GetString(-862979918));
             this.settingsNode = new TreeNode(ConfigLookup.GetText(4353));
             this.settingsNode.Name = StringTable.GetString(-862993004);
@@ -502,32 +502,32 @@ void RefreshMenuTree()
     else
     {
         // 移除设置普通配置页面
-        foreach (TreeNode this_tn in this.rootNode.Nodes)
-        {if ((this_tn.Name == StringTable.GetString(-862993004)))
+        foreach (TreeNode node in this.rootNode.Nodes)
+        {if ((node.Name == StringTable.GetString(-862993004)))
         {
             // Only the tree node is removed. The server panels already added to Panel1 stay there,
             // hidden.
-            this.rootNode.Nodes.Remove(this_tn);
+            this.rootNode.Nodes.Remove(node);
             break;}}
         
     }
     
     if ((!this.showReports))
-    {foreach (TreeNode this_tn in this.rootNode.Nodes)
-    {if ((this_tn.Name == StringTable.GetString(-862992538)))
+    {foreach (TreeNode node in this.rootNode.Nodes)
+    {if ((node.Name == StringTable.GetString(-862992538)))
     {
-        this.rootNode.Nodes.Remove(this_tn);
+        this.rootNode.Nodes.Remove(node);
         break;}}
     }
     else
-    {var add = false;
-        foreach (TreeNode this_tn in this.rootNode.Nodes)
-        {if ((this_tn.Name == StringTable.GetString(-862992538)))
+    {var present = false;
+        foreach (TreeNode node in this.rootNode.Nodes)
+        {if ((node.Name == StringTable.GetString(-862992538)))
         {Logger.Write(StringTable.GetString(-862979941));
-            add = true;
+            present = true;
             break;}}
         
-        if ((!add))
+        if ((!present))
         {Logger.Write(StringTable.GetString(-862979861));
             this.reportNode = new TreeNode(ConfigLookup.GetText(1328));
             this.reportNode.Name = StringTable.GetString(-862992538);
@@ -660,7 +660,7 @@ internal ProjectDocument Document()
 /// <summary>
 /// The document takes on the file, and the window its name.
 /// </summary>
-internal void Document(string path)
+internal void SetFilePath(string path)
 {
     this.filePath = path;
     this.Text = System.IO.Path.GetFileName(path);

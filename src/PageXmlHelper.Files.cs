@@ -622,7 +622,7 @@ internal sealed partial class PageXmlHelper
                 && ReadList(root, NamedEntryElement, document.NamedEntries(), (node, entry) => ReadNamedEntry(node, entry, host.NamedOptions)))
             {
                 MenuForm form = new MenuForm(ref host);
-                form.Document(fileName);
+                form.SetFilePath(fileName);
                 return form;
             }
         }
@@ -736,7 +736,7 @@ internal sealed partial class PageXmlHelper
             if (TrySerialize(child.Document(), out bytes))
             {
                 // The document takes on the new path once the write succeeds.
-                if (WriteFile(owner, bytes, dialog.FileName)) child.Document(dialog.FileName);
+                if (WriteFile(owner, bytes, dialog.FileName)) child.SetFilePath(dialog.FileName);
                 return;
             }
             MessageNotifier.ShowError(owner, ConfigLookup.GetText(5639));

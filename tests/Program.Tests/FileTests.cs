@@ -76,13 +76,13 @@ public class FileTests
             MenuForm window = Ui.NewDocument(form);
             using (Dialogs dialogs = new Dialogs())
             {
-                window.Document(folder);
+                window.SetFilePath(folder);
                 Ui.MenuItem(form, 0, 2).PerformClick();
                 Assert.Single(dialogs.Messages);
                 Assert.NotEqual(ConfigLookup.GetText(5639), dialogs.Messages[0]);
 
                 window.Document().GetSettings().SetOptionA("\u0001");
-                window.Document(Documents.TempFile(".xml"));
+                window.SetFilePath(Documents.TempFile(".xml"));
                 Ui.MenuItem(form, 0, 2).PerformClick();
                 Assert.Equal(ConfigLookup.GetText(5639), dialogs.Messages[1]);
                 Assert.False(File.Exists(window.FilePath()));

@@ -18,7 +18,7 @@ public class ReaderRuleTests
     {
         MenuForm window = Ui.NewDocument(form);
         fill(window.Document());
-        window.Document(Documents.TempFile(".xml"));
+        window.SetFilePath(Documents.TempFile(".xml"));
         Ui.MenuItem(form, 0, 2).PerformClick();
         XmlDocument xml = new XmlDocument();
         xml.Load(window.FilePath());
