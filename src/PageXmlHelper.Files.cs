@@ -571,11 +571,6 @@ internal sealed partial class PageXmlHelper
         return attribute == null ? fallback : attribute.Value;
     }
 
-    private static string AttributeValueMethod(XmlNode node, string name, string fallback)
-    {
-        return ReadNodeValue(node, name, fallback);
-    }
-
     private static string ReadNodeText(XmlNode node)
     {
         return node.InnerText;

@@ -16,180 +16,180 @@ internal sealed partial class PageXmlHelper
     {
         try
         {
-            XmlNode xXmlNode = xDoc.SelectSingleNode(StringTable.GetString(-863031933));
+            XmlNode root = xDoc.SelectSingleNode(StringTable.GetString(-863031933));
             // A missing root node makes this call throw and the method return false, while a
             // missing section only returns true below.
-            XmlNode node = xXmlNode.SelectSingleNode(StringTable.GetString(-863031696));
+            XmlNode node = root.SelectSingleNode(StringTable.GetString(-863031696));
             if (node == null)
             {
                 // An absent section counts as success and leaves the target untouched.
                 return true;
             }
 
-            XmlElement xXmlElement = node[StringTable.GetString(-863031829)];
+            XmlElement versionElement = node[StringTable.GetString(-863031829)];
             // If the section has no index element, reading InnerText throws and the method returns
             // false.
-            string version = xXmlElement.InnerText;
+            string version = versionElement.InnerText;
 
-            string enable_value = null;
+            string value = null;
             if (flags.SupportsItem01())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863031734), string.Empty);
+                value = ReadNodeValue(node, StringTable.GetString(-863031734), string.Empty);
                 // An empty or non-boolean value makes Convert.ToBoolean throw FormatException;
                 // options set before that point stay set, because the target is changed one setter
                 // at a time with no rollback.
-                target.SetOptionA(Convert.ToBoolean(enable_value));
+                target.SetOptionA(Convert.ToBoolean(value));
             }
 
             if (flags.SupportsItem02())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863031719), string.Empty);
-                target.SetOptionB(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863031719), string.Empty);
+                target.SetOptionB(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem03())
             {
                 // This setter takes the raw attribute text without conversion, so no
                 // FormatException can come from this step.
-                target.SetOptionA(AttributeValueMethod(node, StringTable.GetString(-863031636), string.Empty));
+                target.SetOptionA(ReadNodeValue(node, StringTable.GetString(-863031636), string.Empty));
             }
 
             if (flags.SupportsItem04())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863031674), string.Empty);
-                target.SetOptionC(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863031674), string.Empty);
+                target.SetOptionC(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem05())
             {
-                target.SetOptionC(AttributeValueMethod(node, StringTable.GetString(-863024404), string.Empty));
+                target.SetOptionC(ReadNodeValue(node, StringTable.GetString(-863024404), string.Empty));
             }
 
             if (flags.SupportsItem06())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863031663), string.Empty);
-                target.SetOptionB(Convert.ToBoolean(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863031663), string.Empty);
+                target.SetOptionB(Convert.ToBoolean(value));
             }
 
             if (flags.SupportsItem07())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863031583), string.Empty);
-                target.SetOptionD(Convert.ToBoolean(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863031583), string.Empty);
+                target.SetOptionD(Convert.ToBoolean(value));
             }
 
             if (flags.SupportsItem08())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863031562), string.Empty);
-                target.SetOptionE(Convert.ToBoolean(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863031562), string.Empty);
+                target.SetOptionE(Convert.ToBoolean(value));
             }
 
             // This option is applied whatever the flags say, so every saved document must carry a
             // boolean value for it.
-            enable_value = AttributeValueMethod(node, StringTable.GetString(-863031605), string.Empty);
-            target.SetOptionF(Convert.ToBoolean(enable_value));
+            value = ReadNodeValue(node, StringTable.GetString(-863031605), string.Empty);
+            target.SetOptionF(Convert.ToBoolean(value));
 
             if (flags.SupportsItem09())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863031586), string.Empty);
-                target.SetOptionG(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863031586), string.Empty);
+                target.SetOptionG(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem10())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863038769), string.Empty);
-                target.SetOptionH(Convert.ToBoolean(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863038769), string.Empty);
+                target.SetOptionH(Convert.ToBoolean(value));
             }
 
             if (flags.SupportsItem11())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035081), string.Empty);
-                target.SetOptionI(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035081), string.Empty);
+                target.SetOptionI(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem12())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035121), string.Empty);
-                target.SetOptionJ(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035121), string.Empty);
+                target.SetOptionJ(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem13())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035038), string.Empty);
-                target.SetOptionK(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035038), string.Empty);
+                target.SetOptionK(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem14())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035025), string.Empty);
-                target.SetOptionI(Convert.ToBoolean(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035025), string.Empty);
+                target.SetOptionI(Convert.ToBoolean(value));
             }
 
             if (flags.SupportsItem15())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035065), string.Empty);
-                target.SetOptionE(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035065), string.Empty);
+                target.SetOptionE(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem16())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035055), string.Empty);
-                target.SetOptionL(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035055), string.Empty);
+                target.SetOptionL(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem17())
             {
-                target.SetOptionH(AttributeValueMethod(node, StringTable.GetString(-863034969), string.Empty));
+                target.SetOptionH(ReadNodeValue(node, StringTable.GetString(-863034969), string.Empty));
             }
 
             if (flags.SupportsItem18())
             {
-                target.SetOptionM(AttributeValueMethod(node, StringTable.GetString(-863034954), string.Empty));
+                target.SetOptionM(ReadNodeValue(node, StringTable.GetString(-863034954), string.Empty));
             }
 
             if (flags.SupportsItem19())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035001), string.Empty);
-                target.SetOptionF(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035001), string.Empty);
+                target.SetOptionF(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem20())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863034979), string.Empty);
-                target.SetOptionL(Convert.ToBoolean(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863034979), string.Empty);
+                target.SetOptionL(Convert.ToBoolean(value));
             }
 
             if (flags.SupportsItem21())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863034891), string.Empty);
-                target.SetOptionH(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863034891), string.Empty);
+                target.SetOptionH(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem22())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863034934), string.Empty);
-                target.SetOptionD(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863034934), string.Empty);
+                target.SetOptionD(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem23())
             {
-                target.SetOptionE(AttributeValueMethod(node, StringTable.GetString(-863034914), string.Empty));
+                target.SetOptionE(ReadNodeValue(node, StringTable.GetString(-863034914), string.Empty));
             }
 
             if (flags.SupportsItem24())
             {
-                target.SetOptionN(AttributeValueMethod(node, StringTable.GetString(-863035342), string.Empty));
+                target.SetOptionN(ReadNodeValue(node, StringTable.GetString(-863035342), string.Empty));
             }
 
             if (flags.SupportsItem25())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035381), string.Empty);
-                target.SetOptionN(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035381), string.Empty);
+                target.SetOptionN(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem26())
             {
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035295), string.Empty);
-                target.SetOptionO(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035295), string.Empty);
+                target.SetOptionO(Convert.ToInt32(value));
             }
 
             if (flags.SupportsItem27())
@@ -197,8 +197,8 @@ internal sealed partial class PageXmlHelper
                 // Only this attribute falls back to a table string rather than string.Empty, so it
                 // behaves differently when absent than the same attribute does in
                 // ApplyMinimalSettings.
-                enable_value = AttributeValueMethod(node, StringTable.GetString(-863035280), StringTable.GetString(-863021915));
-                target.SetOptionP(Convert.ToInt32(enable_value));
+                value = ReadNodeValue(node, StringTable.GetString(-863035280), StringTable.GetString(-863021915));
+                target.SetOptionP(Convert.ToInt32(value));
             }
 
             // Items in a group are applied only when both the group flag and the item flag are
@@ -207,13 +207,13 @@ internal sealed partial class PageXmlHelper
             {
                 if (flags.SupportsItem28())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863035267), string.Empty);
-                    target.SetOptionQ(Convert.ToInt32(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863035267), string.Empty);
+                    target.SetOptionQ(Convert.ToInt32(value));
                 }
                 if (flags.SupportsItem29())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863035307), string.Empty);
-                    target.SetOptionR(Convert.ToBoolean(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863035307), string.Empty);
+                    target.SetOptionR(Convert.ToBoolean(value));
                 }
             }
 
@@ -221,48 +221,48 @@ internal sealed partial class PageXmlHelper
             {
                 if (flags.SupportsItem30())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863035224), string.Empty);
-                    target.SetOptionS(Convert.ToBoolean(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863035224), string.Empty);
+                    target.SetOptionS(Convert.ToBoolean(value));
                 }
                 if (flags.SupportsItem31())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863035260), string.Empty);
-                    target.SetOptionP(Convert.ToBoolean(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863035260), string.Empty);
+                    target.SetOptionP(Convert.ToBoolean(value));
                 }
                 if (flags.SupportsItem32())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863035234), string.Empty);
-                    target.SetOptionO(Convert.ToBoolean(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863035234), string.Empty);
+                    target.SetOptionO(Convert.ToBoolean(value));
                 }
                 if (flags.SupportsItem33())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863035159), string.Empty);
-                    target.SetOptionT(Convert.ToInt32(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863035159), string.Empty);
+                    target.SetOptionT(Convert.ToInt32(value));
                 }
                 if (flags.SupportsItem34())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863035196), string.Empty);
-                    target.SetOptionS(Convert.ToInt32(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863035196), string.Empty);
+                    target.SetOptionS(Convert.ToInt32(value));
                 }
                 if (flags.SupportsItem35())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863034589), string.Empty);
-                    target.SetOptionU(Convert.ToBoolean(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863034589), string.Empty);
+                    target.SetOptionU(Convert.ToBoolean(value));
                 }
                 if (flags.SupportsItem36())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863034571), string.Empty);
-                    target.SetOptionU(Convert.ToInt32(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863034571), string.Empty);
+                    target.SetOptionU(Convert.ToInt32(value));
                 }
                 if (flags.SupportsItem37())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863034616), string.Empty);
-                    target.SetOptionQ(Convert.ToBoolean(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863034616), string.Empty);
+                    target.SetOptionQ(Convert.ToBoolean(value));
                 }
                 if (flags.SupportsItem38())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863034600), string.Empty);
-                    target.SetOptionT(Convert.ToBoolean(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863034600), string.Empty);
+                    target.SetOptionT(Convert.ToBoolean(value));
                 }
             }
 
@@ -270,13 +270,13 @@ internal sealed partial class PageXmlHelper
             {
                 if (flags.SupportsItem39())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863034517), string.Empty);
-                    target.SetOptionR(Convert.ToInt32(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863034517), string.Empty);
+                    target.SetOptionR(Convert.ToInt32(value));
                 }
                 if (flags.SupportsItem40())
                 {
-                    enable_value = AttributeValueMethod(node, StringTable.GetString(-863034501), string.Empty);
-                    target.SetOptionV(Convert.ToInt32(enable_value));
+                    value = ReadNodeValue(node, StringTable.GetString(-863034501), string.Empty);
+                    target.SetOptionV(Convert.ToInt32(value));
                 }
             }
 
@@ -300,20 +300,20 @@ internal sealed partial class PageXmlHelper
     {
         try
         {
-            XmlNode xXmlNode = xDoc.SelectSingleNode(StringTable.GetString(-863031933));
-            XmlNode node = xXmlNode.SelectSingleNode(StringTable.GetString(-863031696));
+            XmlNode root = xDoc.SelectSingleNode(StringTable.GetString(-863031933));
+            XmlNode node = root.SelectSingleNode(StringTable.GetString(-863031696));
             if (node == null)
             {
                 return true;
             }
 
-            XmlElement xXmlElement = node[StringTable.GetString(-863031829)];
-            string version = xXmlElement.InnerText;
+            XmlElement versionElement = node[StringTable.GetString(-863031829)];
+            string version = versionElement.InnerText;
 
             string text = null;
             if (flags.SupportsItem21())
             {
-                text = AttributeValueMethod(node, StringTable.GetString(-863034891), string.Empty);
+                text = ReadNodeValue(node, StringTable.GetString(-863034891), string.Empty);
                 target.SetOptionH(Convert.ToInt32(text));
             }
 
@@ -321,7 +321,7 @@ internal sealed partial class PageXmlHelper
             {
                 // Here an absent value falls back to string.Empty, so Convert.ToInt32 throws and
                 // the method returns false.
-                text = AttributeValueMethod(node, StringTable.GetString(-863035280), string.Empty);
+                text = ReadNodeValue(node, StringTable.GetString(-863035280), string.Empty);
                 target.SetOptionP(Convert.ToInt32(text));
             }
 
@@ -344,15 +344,15 @@ internal sealed partial class PageXmlHelper
     {
         try
         {
-            XmlNode xXmlNode = xDoc.SelectSingleNode(StringTable.GetString(-863031933));
-            XmlNode node = xXmlNode.SelectSingleNode(StringTable.GetString(-863034549));
+            XmlNode root = xDoc.SelectSingleNode(StringTable.GetString(-863031933));
+            XmlNode node = root.SelectSingleNode(StringTable.GetString(-863034549));
             if (node == null)
             {
                 return true;
             }
 
-            XmlElement xXmlElement = node[StringTable.GetString(-863031829)];
-            string version = xXmlElement.InnerText;
+            XmlElement versionElement = node[StringTable.GetString(-863031829)];
+            string version = versionElement.InnerText;
             // The index must match as text: n is formatted in decimal with no leading zeros, so
             // for n = 3 a stored "3" is applied while "03" or " 3" makes the whole section be
             // skipped and still return true.
@@ -364,7 +364,7 @@ internal sealed partial class PageXmlHelper
             string text = null;
             if (flags.SupportsCallCount())
             {
-                text = AttributeValueMethod(node, StringTable.GetString(-863034532), string.Empty);
+                text = ReadNodeValue(node, StringTable.GetString(-863034532), string.Empty);
                 target.SetOneTouchCallCount(Convert.ToInt32(text));
             }
 
@@ -374,11 +374,11 @@ internal sealed partial class PageXmlHelper
             if (callFlags.MainEntry().IsFirstEnabled())
             {
                 node2 = node.SelectSingleNode(StringTable.GetString(-863034444));
-                text = AttributeValueMethod(node2, StringTable.GetString(-863034485), string.Empty);
+                text = ReadNodeValue(node2, StringTable.GetString(-863034485), string.Empty);
                 target.OneTouchCalls().SetFirstValue(Convert.ToInt32(text));
                 if (callFlags.MainEntry().IsSecondEnabled())
                 {
-                    text = AttributeValueMethod(node2, StringTable.GetString(-863034472), string.Empty);
+                    text = ReadNodeValue(node2, StringTable.GetString(-863034472), string.Empty);
                     target.OneTouchCalls().SetSecondValue(Convert.ToInt32(text));
                 }
             }
@@ -390,55 +390,55 @@ internal sealed partial class PageXmlHelper
             if (callFlags.Entry1().IsFirstEnabled())
             {
                 node3 = node2.SelectSingleNode(StringTable.GetString(-863034374));
-                text = AttributeValueMethod(node3, StringTable.GetString(-863034485), string.Empty);
+                text = ReadNodeValue(node3, StringTable.GetString(-863034485), string.Empty);
                 target.OneTouchCalls()[0].SetFirstValue(Convert.ToInt32(text));
                 if (callFlags.Entry1().IsSecondEnabled())
                 {
-                    text = AttributeValueMethod(node3, StringTable.GetString(-863034472), string.Empty);
+                    text = ReadNodeValue(node3, StringTable.GetString(-863034472), string.Empty);
                     target.OneTouchCalls()[0].SetSecondValue(Convert.ToInt32(text));
                 }
             }
             if (callFlags.Entry2().IsFirstEnabled())
             {
                 node3 = node2.SelectSingleNode(StringTable.GetString(-863034428));
-                text = AttributeValueMethod(node3, StringTable.GetString(-863034485), string.Empty);
+                text = ReadNodeValue(node3, StringTable.GetString(-863034485), string.Empty);
                 target.OneTouchCalls()[1].SetFirstValue(Convert.ToInt32(text));
                 if (callFlags.Entry2().IsSecondEnabled())
                 {
-                    text = AttributeValueMethod(node3, StringTable.GetString(-863034472), string.Empty);
+                    text = ReadNodeValue(node3, StringTable.GetString(-863034472), string.Empty);
                     target.OneTouchCalls()[1].SetSecondValue(Convert.ToInt32(text));
                 }
             }
             if (callFlags.Entry3().IsFirstEnabled())
             {
                 node3 = node2.SelectSingleNode(StringTable.GetString(-863034410));
-                text = AttributeValueMethod(node3, StringTable.GetString(-863034485), string.Empty);
+                text = ReadNodeValue(node3, StringTable.GetString(-863034485), string.Empty);
                 target.OneTouchCalls()[2].SetFirstValue(Convert.ToInt32(text));
                 if (callFlags.Entry3().IsSecondEnabled())
                 {
-                    text = AttributeValueMethod(node3, StringTable.GetString(-863034472), string.Empty);
+                    text = ReadNodeValue(node3, StringTable.GetString(-863034472), string.Empty);
                     target.OneTouchCalls()[2].SetSecondValue(Convert.ToInt32(text));
                 }
             }
             if (callFlags.Entry4().IsFirstEnabled())
             {
                 node3 = node2.SelectSingleNode(StringTable.GetString(-863034848));
-                text = AttributeValueMethod(node3, StringTable.GetString(-863034485), string.Empty);
+                text = ReadNodeValue(node3, StringTable.GetString(-863034485), string.Empty);
                 target.OneTouchCalls()[3].SetFirstValue(Convert.ToInt32(text));
                 if (callFlags.Entry4().IsSecondEnabled())
                 {
-                    text = AttributeValueMethod(node3, StringTable.GetString(-863034472), string.Empty);
+                    text = ReadNodeValue(node3, StringTable.GetString(-863034472), string.Empty);
                     target.OneTouchCalls()[3].SetSecondValue(Convert.ToInt32(text));
                 }
             }
             if (callFlags.Entry5().IsFirstEnabled())
             {
                 node3 = node2.SelectSingleNode(StringTable.GetString(-863034830));
-                text = AttributeValueMethod(node3, StringTable.GetString(-863034485), string.Empty);
+                text = ReadNodeValue(node3, StringTable.GetString(-863034485), string.Empty);
                 target.OneTouchCalls()[4].SetFirstValue(Convert.ToInt32(text));
                 if (callFlags.Entry5().IsSecondEnabled())
                 {
-                    text = AttributeValueMethod(node3, StringTable.GetString(-863034472), string.Empty);
+                    text = ReadNodeValue(node3, StringTable.GetString(-863034472), string.Empty);
                     target.OneTouchCalls()[4].SetSecondValue(Convert.ToInt32(text));
                 }
             }
@@ -450,11 +450,11 @@ internal sealed partial class PageXmlHelper
                 if (callFlags.SecondaryMainEntry().IsFirstEnabled())
                 {
                     node2 = node.SelectSingleNode(StringTable.GetString(-863034820));
-                    text = AttributeValueMethod(node2, StringTable.GetString(-863034485), string.Empty);
+                    text = ReadNodeValue(node2, StringTable.GetString(-863034485), string.Empty);
                     target.SecondaryCalls().SetFirstValue(Convert.ToInt32(text));
                     if (callFlags.SecondaryMainEntry().IsSecondEnabled())
                     {
-                        text = AttributeValueMethod(node2, StringTable.GetString(-863034472), string.Empty);
+                        text = ReadNodeValue(node2, StringTable.GetString(-863034472), string.Empty);
                         target.SecondaryCalls().SetSecondValue(Convert.ToInt32(text));
                     }
                 }
@@ -465,33 +465,33 @@ internal sealed partial class PageXmlHelper
                 if (callFlags.SecondaryEntry1().IsFirstEnabled())
                 {
                     node3 = node2.SelectSingleNode(StringTable.GetString(-863034374));
-                    text = AttributeValueMethod(node3, StringTable.GetString(-863034485), string.Empty);
+                    text = ReadNodeValue(node3, StringTable.GetString(-863034485), string.Empty);
                     target.SecondaryCalls()[0].SetFirstValue(Convert.ToInt32(text));
                     if (callFlags.SecondaryEntry1().IsSecondEnabled())
                     {
-                        text = AttributeValueMethod(node3, StringTable.GetString(-863034472), string.Empty);
+                        text = ReadNodeValue(node3, StringTable.GetString(-863034472), string.Empty);
                         target.SecondaryCalls()[0].SetSecondValue(Convert.ToInt32(text));
                     }
                 }
                 if (callFlags.SecondaryEntry2().IsFirstEnabled())
                 {
                     node3 = node2.SelectSingleNode(StringTable.GetString(-863034428));
-                    text = AttributeValueMethod(node3, StringTable.GetString(-863034485), string.Empty);
+                    text = ReadNodeValue(node3, StringTable.GetString(-863034485), string.Empty);
                     target.SecondaryCalls()[1].SetFirstValue(Convert.ToInt32(text));
                     if (callFlags.SecondaryEntry2().IsSecondEnabled())
                     {
-                        text = AttributeValueMethod(node3, StringTable.GetString(-863034472), string.Empty);
+                        text = ReadNodeValue(node3, StringTable.GetString(-863034472), string.Empty);
                         target.SecondaryCalls()[1].SetSecondValue(Convert.ToInt32(text));
                     }
                 }
                 if (callFlags.SecondaryEntry3().IsFirstEnabled())
                 {
                     node3 = node2.SelectSingleNode(StringTable.GetString(-863034410));
-                    text = AttributeValueMethod(node3, StringTable.GetString(-863034485), string.Empty);
+                    text = ReadNodeValue(node3, StringTable.GetString(-863034485), string.Empty);
                     target.SecondaryCalls()[2].SetFirstValue(Convert.ToInt32(text));
                     if (callFlags.SecondaryEntry3().IsSecondEnabled())
                     {
-                        text = AttributeValueMethod(node3, StringTable.GetString(-863034472), string.Empty);
+                        text = ReadNodeValue(node3, StringTable.GetString(-863034472), string.Empty);
                         target.SecondaryCalls()[2].SetSecondValue(Convert.ToInt32(text));
                     }
                 }
@@ -500,23 +500,23 @@ internal sealed partial class PageXmlHelper
             if (flags.SupportsCallList())
             {
                 node2 = node.SelectSingleNode(StringTable.GetString(-863034783));
-                XmlNodeList xXmlNodeList = node2.SelectNodes(StringTable.GetString(-863034814));
+                XmlNodeList callNodes = node2.SelectNodes(StringTable.GetString(-863034814));
                 // Call list elements are matched by document order, not by any attribute: the i-th
                 // element fills OneTouchCalls()[i], so reordering the elements in the file
                 // reassigns them.
-                for (int i = 0; i < xXmlNodeList.Count; i++)
+                for (int i = 0; i < callNodes.Count; i++)
                 {
                     // The three setters for one element run in this order; if a later value fails,
                     // the earlier ones for that element are already applied.
                     target.OneTouchCalls()[i].SetValue(Convert.ToInt32(
-                        AttributeValueMethod(xXmlNodeList[i], StringTable.GetString(-863034799), string.Empty)));
+                        ReadNodeValue(callNodes[i], StringTable.GetString(-863034799), string.Empty)));
                     // Enum.Parse is case-sensitive and also accepts a numeric string, even one
                     // that names no defined member; an empty value throws ArgumentException and
                     // the method returns false.
                     target.OneTouchCalls()[i].SetCallType((OneTouchCallTypes)Enum.Parse(typeof(OneTouchCallTypes),
-                        AttributeValueMethod(xXmlNodeList[i], StringTable.GetString(-863034719), string.Empty)));
+                        ReadNodeValue(callNodes[i], StringTable.GetString(-863034719), string.Empty)));
                     target.OneTouchCalls()[i].SetExtraValue(Convert.ToInt32(
-                        AttributeValueMethod(xXmlNodeList[i], StringTable.GetString(-863034696), string.Empty)));
+                        ReadNodeValue(callNodes[i], StringTable.GetString(-863034696), string.Empty)));
                 }
             }
 
@@ -538,15 +538,15 @@ internal sealed partial class PageXmlHelper
     {
         try
         {
-            XmlNode xXmlNode = xDoc.SelectSingleNode(StringTable.GetString(-863031933));
-            XmlNode node = xXmlNode.SelectSingleNode(StringTable.GetString(-863034739));
+            XmlNode root = xDoc.SelectSingleNode(StringTable.GetString(-863031933));
+            XmlNode node = root.SelectSingleNode(StringTable.GetString(-863034739));
             if (node == null)
             {
                 return true;
             }
 
-            XmlElement xXmlElement = node[StringTable.GetString(-863031829)];
-            string text = xXmlElement.InnerText;
+            XmlElement versionElement = node[StringTable.GetString(-863031829)];
+            string text = versionElement.InnerText;
             // The index is compared as decimal text without leading zeros, as in
             // ApplyOneTouchCallSettings.
             if (n.ToString() != text)
@@ -554,15 +554,15 @@ internal sealed partial class PageXmlHelper
                 return true;
             }
 
-            XmlNodeList xXmlNodeList = node.SelectNodes(StringTable.GetString(-863034642));
-            foreach (XmlNode node2 in xXmlNodeList)
+            XmlNodeList itemNodes = node.SelectNodes(StringTable.GetString(-863034642));
+            foreach (XmlNode itemNode in itemNodes)
             {
                 // Text items are matched by the number attribute, unlike the call list; the order
                 // of the elements in the file does not matter.
-                int num = Convert.ToInt32(AttributeValueMethod(node2, StringTable.GetString(-863024389), string.Empty));
-                TextItem item = target.GetItem(num);
+                int number = Convert.ToInt32(ReadNodeValue(itemNode, StringTable.GetString(-863024389), string.Empty));
+                TextItem item = target.GetItem(number);
                 // The text is stored as read, with no conversion.
-                item.Text = AttributeValueMethod(node2, StringTable.GetString(-863023725), string.Empty);
+                item.Text = ReadNodeValue(itemNode, StringTable.GetString(-863023725), string.Empty);
             }
 
             return true;
