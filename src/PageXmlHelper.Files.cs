@@ -768,7 +768,7 @@ internal sealed partial class PageXmlHelper
         catch (Exception e)
         {
             // Write errors are shown to the user, and the caller gets false.
-            MessageNotifier.ShowError(owner, e.Message.ToString());
+            MessageNotifier.ShowError(owner, e.Message);
         }
         return false;
     }
@@ -824,7 +824,6 @@ internal sealed partial class PageXmlHelper
                 // are encoded.
                 Compressor.Configure(child.Document().GetHeader().GetOptions().GetCompression());
 
-                List<byte> buffer = new List<byte>();
                 byte[] bytes = new byte[(int)xmlStream.Length];
                 // The stream must be rewound after writing, or Read starts at the end and copies
                 // nothing.
@@ -832,14 +831,12 @@ internal sealed partial class PageXmlHelper
                 xmlStream.Read(bytes, 0, (int)xmlStream.Length);
                 xmlStream.Dispose();
                 Compressor.Encode(bytes);
-                buffer.AddRange(bytes);
-                byte[] output = buffer.ToArray();
 
                 // Overwrites any existing file. Exceptions anywhere in the export are swallowed,
                 // and the method returns false without a message.
                 using (FileStream fileStream = new FileStream(fileName, FileMode.Create))
                 {
-                    fileStream.Write(output, 0, output.Length);
+                    fileStream.Write(bytes, 0, bytes.Length);
                 }
                 return true;
             }
