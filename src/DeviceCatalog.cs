@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 /// <summary>
@@ -475,7 +474,7 @@ public static class DeviceCatalog
 	{
 		// Array.Sort is not a stable sort, so profiles that the comparer ranks equal may swap
 		// places between calls.
-		Array.Sort(DeviceCatalog.devices, (IComparer)new DeviceComparer());
+		Array.Sort(DeviceCatalog.devices, new DeviceComparer());
 		return DeviceCatalog.devices;
 	}
 	/// <summary>
@@ -485,18 +484,16 @@ public static class DeviceCatalog
 	public static DeviceProfile[] ConnectableDevices()
 	{
 		List<DeviceProfile> list = new List<DeviceProfile>();
-		DeviceProfile[] array = DeviceCatalog.devices;
-		for (int i = 0; i < array.Length; i++)
+		foreach (DeviceProfile item in DeviceCatalog.devices)
 		{
-			DeviceProfile item = array[i];
 			if (item.IsConnectable())
 			{
 				list.Add(item);
 			}
 		}
-		DeviceProfile[] array2 = list.ToArray();
-		Array.Sort(array2, (IComparer)new DeviceComparer());
-		return array2;
+		DeviceProfile[] connectable = list.ToArray();
+		Array.Sort(connectable, new DeviceComparer());
+		return connectable;
 	}
 	public static DeviceProfile GetBaseDevice()
 	{
@@ -637,31 +634,29 @@ public static class DeviceCatalog
 	/// compared. Other profiles need the whole code to be equal. The first match in array order
 	/// wins.
 	/// </summary>
-	internal static DeviceProfile FindDevice(string shadowVolumeCopy, bool isWeighingOrEmulatorPort)
+	internal static DeviceProfile FindDevice(string code, bool fallBackToFirst)
 	{
-		string text = shadowVolumeCopy.Substring(0, shadowVolumeCopy.Length - CodeLengths.ModelCodeLength);
-		DeviceProfile[] array = DeviceCatalog.devices;
-		for (int i = 0; i < array.Length; i++)
+		string prefix = code.Substring(0, code.Length - CodeLengths.ModelCodeLength);
+		foreach (DeviceProfile device in DeviceCatalog.devices)
 		{
-			DeviceProfile device = array[i];
 			if (device.UsesVariableSuffix())
 			{
 				// The profile's own code must also be at least ModelCodeLength long, or this
 				// Substring throws.
-				string text2 = device.GetCode().Substring(0, device.GetCode().Length - CodeLengths.ModelCodeLength);
-				if (text == text2)
+				string devicePrefix = device.GetCode().Substring(0, device.GetCode().Length - CodeLengths.ModelCodeLength);
+				if (prefix == devicePrefix)
 				{
 					return device;
 				}
 			}
-			else if (shadowVolumeCopy == device.GetCode())
+			else if (code == device.GetCode())
 			{
 				return device;
 			}
 		}
 		// With the flag set, an unknown code yields the first listed profile instead of null, so
 		// the caller always gets a profile back.
-		if (isWeighingOrEmulatorPort)
+		if (fallBackToFirst)
 		{
 			return DeviceCatalog.devices[0];
 		}
@@ -671,10 +666,9 @@ public static class DeviceCatalog
 	/// This passes false, so the fallback is never used and the result is true only for a real
 	/// match.
 	/// </summary>
-	internal static bool HasDevice(string stablePortName)
+	internal static bool HasDevice(string code)
 	{
-		DeviceProfile device = DeviceCatalog.FindDevice(stablePortName, false);
-		return device != null;
+		return DeviceCatalog.FindDevice(code, false) != null;
 	}
 	/// <summary>
 	/// Both profiles must be non-null, because Equals and GetCode are called on them without a
@@ -693,118 +687,111 @@ public static class DeviceCatalog
 		// detected and which was requested. The rules short-circuit left to right. Equal codes are
 		// the final catch-all. A refusal here still carries 5668; only the lattice case above
 		// returns 5697.
-		bool isDeviceMatched = DeviceCatalog.IsStandardPair(detectedDevice, requestedDevice) || DeviceCatalog.IsAllowedPair(detectedDevice, requestedDevice, detectedIsLattice, requestIsLattice) || DeviceCatalog.IsSerialPair(detectedDevice, requestedDevice) || DeviceCatalog.IsTertiaryPair(detectedDevice, requestedDevice) || DeviceCatalog.IsProbePair(detectedDevice, requestedDevice) || DeviceCatalog.IsPortLinkPair(detectedDevice, requestedDevice) || DeviceCatalog.IsHubLinkPair(detectedDevice, requestedDevice) || detectedDevice.GetCode() == requestedDevice.GetCode();
+		bool isDeviceMatched = DeviceCatalog.IsExtendedPair(detectedDevice, requestedDevice) || DeviceCatalog.IsAllowedPair(detectedDevice, requestedDevice, detectedIsLattice, requestIsLattice) || DeviceCatalog.IsWriterPair(detectedDevice, requestedDevice) || DeviceCatalog.IsBasePair(detectedDevice, requestedDevice) || DeviceCatalog.IsProbePair(detectedDevice, requestedDevice) || DeviceCatalog.IsModemPair(detectedDevice, requestedDevice) || DeviceCatalog.IsStandardPair(detectedDevice, requestedDevice) || detectedDevice.GetCode() == requestedDevice.GetCode();
 		return new AccessResult(isDeviceMatched, 5668);
 	}
-	internal static bool IsStandardPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
+	internal static bool IsExtendedPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
 	{
-		bool flag = (requestedDevice.Equals(DeviceCatalog.GetExtendedDevice()) || requestedDevice.Equals(DeviceCatalog.GetServiceDevice()) || requestedDevice.Equals(DeviceCatalog.GetLoaderDevice())) && (detectedDevice.Equals(DeviceCatalog.GetExtendedDevice()) || detectedDevice.Equals(DeviceCatalog.GetServiceDevice()) || detectedDevice.Equals(DeviceCatalog.GetLoaderDevice()));
-		return flag;
+		return (requestedDevice.Equals(DeviceCatalog.GetExtendedDevice()) || requestedDevice.Equals(DeviceCatalog.GetServiceDevice()) || requestedDevice.Equals(DeviceCatalog.GetLoaderDevice())) && (detectedDevice.Equals(DeviceCatalog.GetExtendedDevice()) || detectedDevice.Equals(DeviceCatalog.GetServiceDevice()) || detectedDevice.Equals(DeviceCatalog.GetLoaderDevice()));
 	}
 	internal static bool IsAllowedPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice, bool detectedIsLattice, bool requestIsLattice)
 	{
 		// The root composite profile counts on one side only when the other side's lattice flag is
 		// set. If root composite was detected and alt was requested with requestIsLattice false,
 		// this rule gives false. Alt and serial always count on either side.
-		bool flag = (requestedDevice.Equals(DeviceCatalog.GetRootCompositeDevice()) && detectedIsLattice || requestedDevice.Equals(DeviceCatalog.GetAltDevice()) || requestedDevice.Equals(DeviceCatalog.GetSerialDevice())) && (detectedDevice.Equals(DeviceCatalog.GetRootCompositeDevice()) && requestIsLattice || detectedDevice.Equals(DeviceCatalog.GetAltDevice()) || detectedDevice.Equals(DeviceCatalog.GetSerialDevice()));
-		return flag;
+		return (requestedDevice.Equals(DeviceCatalog.GetRootCompositeDevice()) && detectedIsLattice || requestedDevice.Equals(DeviceCatalog.GetAltDevice()) || requestedDevice.Equals(DeviceCatalog.GetSerialDevice())) && (detectedDevice.Equals(DeviceCatalog.GetRootCompositeDevice()) && requestIsLattice || detectedDevice.Equals(DeviceCatalog.GetAltDevice()) || detectedDevice.Equals(DeviceCatalog.GetSerialDevice()));
 	}
-	internal static bool IsSerialPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
+	internal static bool IsWriterPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
 	{
-		bool flag = (requestedDevice.Equals(DeviceCatalog.GetWriterDevice()) || requestedDevice.Equals(DeviceCatalog.GetChipDevice())) && (detectedDevice.Equals(DeviceCatalog.GetWriterDevice()) || detectedDevice.Equals(DeviceCatalog.GetChipDevice()));
-		return flag;
+		return (requestedDevice.Equals(DeviceCatalog.GetWriterDevice()) || requestedDevice.Equals(DeviceCatalog.GetChipDevice())) && (detectedDevice.Equals(DeviceCatalog.GetWriterDevice()) || detectedDevice.Equals(DeviceCatalog.GetChipDevice()));
 	}
-	internal static bool IsTertiaryPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
+	internal static bool IsBasePair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
 	{
-		bool flag = (requestedDevice.Equals(DeviceCatalog.GetBaseDevice()) || requestedDevice.Equals(DeviceCatalog.GetSecondaryDevice()) || requestedDevice.Equals(DeviceCatalog.GetTertiaryDevice())) && (detectedDevice.Equals(DeviceCatalog.GetBaseDevice()) || detectedDevice.Equals(DeviceCatalog.GetSecondaryDevice()) || detectedDevice.Equals(DeviceCatalog.GetTertiaryDevice()));
-		return flag;
+		return (requestedDevice.Equals(DeviceCatalog.GetBaseDevice()) || requestedDevice.Equals(DeviceCatalog.GetSecondaryDevice()) || requestedDevice.Equals(DeviceCatalog.GetTertiaryDevice())) && (detectedDevice.Equals(DeviceCatalog.GetBaseDevice()) || detectedDevice.Equals(DeviceCatalog.GetSecondaryDevice()) || detectedDevice.Equals(DeviceCatalog.GetTertiaryDevice()));
 	}
 	internal static bool IsProbePair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
 	{
-		bool flag = (requestedDevice.Equals(DeviceCatalog.GetProbeDevice()) || requestedDevice.Equals(DeviceCatalog.GetScanDevice()) || requestedDevice.Equals(DeviceCatalog.GetMonitorDevice())) && (detectedDevice.Equals(DeviceCatalog.GetProbeDevice()) || detectedDevice.Equals(DeviceCatalog.GetScanDevice()) || detectedDevice.Equals(DeviceCatalog.GetMonitorDevice()));
-		return flag;
+		return (requestedDevice.Equals(DeviceCatalog.GetProbeDevice()) || requestedDevice.Equals(DeviceCatalog.GetScanDevice()) || requestedDevice.Equals(DeviceCatalog.GetMonitorDevice())) && (detectedDevice.Equals(DeviceCatalog.GetProbeDevice()) || detectedDevice.Equals(DeviceCatalog.GetScanDevice()) || detectedDevice.Equals(DeviceCatalog.GetMonitorDevice()));
 	}
-	internal static bool IsPortLinkPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
+	internal static bool IsModemPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
 	{
-		bool flag = (detectedDevice.Equals(DeviceCatalog.GetModemDevice()) || detectedDevice.Equals(DeviceCatalog.GetDiagnosticDevice())) && (requestedDevice.Equals(DeviceCatalog.GetModemDevice()) || requestedDevice.Equals(DeviceCatalog.GetDiagnosticDevice()));
-		return flag;
+		return (detectedDevice.Equals(DeviceCatalog.GetModemDevice()) || detectedDevice.Equals(DeviceCatalog.GetDiagnosticDevice())) && (requestedDevice.Equals(DeviceCatalog.GetModemDevice()) || requestedDevice.Equals(DeviceCatalog.GetDiagnosticDevice()));
 	}
-	internal static bool IsHubLinkPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
+	internal static bool IsStandardPair(DeviceProfile detectedDevice, DeviceProfile requestedDevice)
 	{
-		bool flag = (detectedDevice.Equals(DeviceCatalog.GetStandardDevice()) || detectedDevice.Equals(DeviceCatalog.GetPortDevice())) && (requestedDevice.Equals(DeviceCatalog.GetStandardDevice()) || requestedDevice.Equals(DeviceCatalog.GetPortDevice()));
-		return flag;
+		return (detectedDevice.Equals(DeviceCatalog.GetStandardDevice()) || detectedDevice.Equals(DeviceCatalog.GetPortDevice())) && (requestedDevice.Equals(DeviceCatalog.GetStandardDevice()) || requestedDevice.Equals(DeviceCatalog.GetPortDevice()));
 	}
 	/// <summary>
 	/// Only the last ModelCodeLength characters are compared, and the code must be at least that
 	/// long. The result is never null: an unknown suffix becomes a ByteModel built from its
 	/// characters.
 	/// </summary>
-	internal static DeviceModel ResolveCode(string portName)
+	internal static DeviceModel ResolveCode(string code)
 	{
-		string text = portName.Substring(portName.Length - CodeLengths.ModelCodeLength, CodeLengths.ModelCodeLength);
-		if (text == DeviceCodes.ModelA.Code)
+		string suffix = code.Substring(code.Length - CodeLengths.ModelCodeLength, CodeLengths.ModelCodeLength);
+		if (suffix == DeviceCodes.ModelA.Code)
 		{
 			return DeviceCodes.ModelA;
 		}
-		if (text == DeviceCodes.ModelB.Code)
+		if (suffix == DeviceCodes.ModelB.Code)
 		{
 			return DeviceCodes.ModelB;
 		}
-		if (text == DeviceCodes.ModelC.Code)
+		if (suffix == DeviceCodes.ModelC.Code)
 		{
 			return DeviceCodes.ModelC;
 		}
-		if (text == DeviceCodes.ModelD.Code)
+		if (suffix == DeviceCodes.ModelD.Code)
 		{
 			return DeviceCodes.ModelD;
 		}
-		if (text == DeviceCodes.ModelE.Code)
+		if (suffix == DeviceCodes.ModelE.Code)
 		{
 			return DeviceCodes.ModelE;
 		}
-		if (text == DeviceCodes.ModelF.Code)
+		if (suffix == DeviceCodes.ModelF.Code)
 		{
 			return DeviceCodes.ModelF;
 		}
-		if (text == DeviceCodes.ModelG.Code)
+		if (suffix == DeviceCodes.ModelG.Code)
 		{
 			return DeviceCodes.ModelG;
 		}
-		if (text == DeviceCodes.ModelH.Code)
+		if (suffix == DeviceCodes.ModelH.Code)
 		{
 			return DeviceCodes.ModelH;
 		}
-		if (text == DeviceCodes.ModelI.Code)
+		if (suffix == DeviceCodes.ModelI.Code)
 		{
 			return DeviceCodes.ModelI;
 		}
-		if (text == DeviceCodes.ModelJ.Code)
+		if (suffix == DeviceCodes.ModelJ.Code)
 		{
 			return DeviceCodes.ModelJ;
 		}
-		if (text == DeviceCodes.ModelK.Code)
+		if (suffix == DeviceCodes.ModelK.Code)
 		{
 			return DeviceCodes.ModelK;
 		}
-		if (text == DeviceCodes.ModelL.Code)
+		if (suffix == DeviceCodes.ModelL.Code)
 		{
 			return DeviceCodes.ModelL;
 		}
-		if (text == DeviceCodes.ModelM.Code)
+		if (suffix == DeviceCodes.ModelM.Code)
 		{
 			return DeviceCodes.ModelM;
 		}
-		if (text == DeviceCodes.ModelN.Code)
+		if (suffix == DeviceCodes.ModelN.Code)
 		{
 			return DeviceCodes.ModelN;
 		}
-		return DeviceCatalog.CreateByteModel(text);
+		return DeviceCatalog.CreateByteModel(suffix);
 	}
-	private static DeviceModel CreateByteModel(string serialChip)
+	private static DeviceModel CreateByteModel(string suffix)
 	{
 		// Encoding.ASCII replaces any non-ASCII character with '?', so different non-ASCII
 		// suffixes can produce the same bytes.
-		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(serialChip);
+		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(suffix);
 		return new ByteModel(bytes);
 	}
 	/// <summary>
@@ -813,75 +800,75 @@ public static class DeviceCatalog
 	/// characters long, or the index throws. Non-digit characters are not rejected: 'A' gives 17,
 	/// so this returns true.
 	/// </summary>
-	internal static bool HasFlagOne(string memoryModelCode)
+	internal static bool HasFlagOne(string code)
 	{
-		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(memoryModelCode);
-		int num = (int)(bytes[7] - 48);
-		return (num & 1) == 1;
+		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(code);
+		int digit = bytes[7] - 48;
+		return (digit & 1) == 1;
 	}
-	internal static bool HasFlagTwo(string memoryModelCode)
+	internal static bool HasFlagTwo(string code)
 	{
-		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(memoryModelCode);
-		int num = (int)(bytes[7] - 48);
-		return (num & 2) == 2;
+		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(code);
+		int digit = bytes[7] - 48;
+		return (digit & 2) == 2;
 	}
 	/// <summary>
 	/// Among digits, bit 8 is set only for '8' and '9'.
 	/// </summary>
-	internal static bool HasFlagEight(string memoryModelCode)
+	internal static bool HasFlagEight(string code)
 	{
-		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(memoryModelCode);
-		int num = (int)(bytes[7] - 48);
-		return (num & 8) == 8;
+		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(code);
+		int digit = bytes[7] - 48;
+		return (digit & 8) == 8;
 	}
 	/// <summary>
 	/// Among digits, bit 4 is set for '4' through '7'.
 	/// </summary>
-	internal static bool HasFlagFour(string memoryModelCode)
+	internal static bool HasFlagFour(string code)
 	{
-		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(memoryModelCode);
-		int num = (int)(bytes[7] - 48);
-		return (num & 4) == 4;
+		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(code);
+		int digit = bytes[7] - 48;
+		return (digit & 4) == 4;
 	}
 	/// <summary>
 	/// This reads index 6, not 7, and tests bit 1, so among digits it is true for odd digits only.
 	/// The code must be at least 7 characters long.
 	/// </summary>
-	internal static bool HasFlagSix(string memoryModelCode)
+	internal static bool HasFlagSix(string code)
 	{
-		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(memoryModelCode);
-		int num = (int)(bytes[6] - 48);
-		return (num & 1) == 1;
+		byte[] bytes = System.Text.Encoding.ASCII.GetBytes(code);
+		int digit = bytes[6] - 48;
+		return (digit & 1) == 1;
 	}
 	/// <summary>
 	/// The result starts as a fixed default text. ModelE, the remaining named models and any
 	/// ByteModel keep that default, because only the listed codes are mapped to other texts.
 	/// </summary>
-	internal static string DescribeCode(string memoryModelCode)
+	internal static string DescribeCode(string code)
 	{
 		string result = StringTable.GetString(-863022066);
-		DeviceModel memoryModel = DeviceCatalog.ResolveCode(memoryModelCode);
-		if (memoryModel.Code == DeviceCodes.ModelA.Code)
+		DeviceModel model = DeviceCatalog.ResolveCode(code);
+		if (model.Code == DeviceCodes.ModelA.Code)
 		{
 			result = ConfigLookup.GetText(4613);
 		}
-		else if (memoryModel.Code == DeviceCodes.ModelB.Code)
+		else if (model.Code == DeviceCodes.ModelB.Code)
 		{
 			result = ConfigLookup.GetText(4614);
 		}
-		else if (memoryModel.Code == DeviceCodes.ModelC.Code)
+		else if (model.Code == DeviceCodes.ModelC.Code)
 		{
 			result = ConfigLookup.GetText(4615);
 		}
-		else if (memoryModel.Code == DeviceCodes.ModelD.Code)
+		else if (model.Code == DeviceCodes.ModelD.Code)
 		{
 			result = ConfigLookup.GetText(4619);
 		}
-		else if (memoryModel.Code == DeviceCodes.ModelF.Code)
+		else if (model.Code == DeviceCodes.ModelF.Code)
 		{
 			result = ConfigLookup.GetText(1328);
 		}
-		else if (memoryModel.Code == DeviceCodes.ModelG.Code)
+		else if (model.Code == DeviceCodes.ModelG.Code)
 		{
 			result = ConfigLookup.GetText(4618);
 		}
