@@ -4,6 +4,6 @@ public sealed class RoamFunctionDescriptor : DeviceModel {
         Code = StringTable.GetString(-863021863);
         RoamFunction = true;
         // Formats Name into the text, so Name must be assigned before this line.
-        Description = string.Format(StringTable.GetString(-863022725), (object)Name, (object)ConfigLookup.GetText(1328));
+        Description = string.Format(StringTable.GetString(-863022725), Name, ConfigLookup.GetText(1328));
     }
 }

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 
 public sealed class Tier : IComparable
 {
-    private int _Index;
+    private int _Priority;
     private string _Label;
-    private Blocklist _nTestItemRegion;
-    private List<Range> _ListItem;
+    private Blocklist _Exclusions;
+    private List<Range> _Ranges;
 
     public Tier()
     {
@@ -21,11 +21,11 @@ public sealed class Tier : IComparable
 
     public int GetPriority()
     {
-        return _Index;
+        return _Priority;
     }
     public void SetPriority(int value)
     {
-        _Index = value;
+        _Priority = value;
     }
     public string GetLabel()
     {
@@ -38,12 +38,12 @@ public sealed class Tier : IComparable
 
     internal Blocklist GetExclusions()
     {
-        return _nTestItemRegion;
+        return _Exclusions;
     }
 
     internal void SetExclusions(Blocklist value)
     {
-        _nTestItemRegion = value;
+        _Exclusions = value;
     }
 
     public int MaxRanges()
@@ -53,11 +53,11 @@ public sealed class Tier : IComparable
 
     private List<Range> Ranges()
     {
-        return _ListItem;
+        return _Ranges;
     }
     private void SetRanges(List<Range> value)
     {
-        _ListItem = value;
+        _Ranges = value;
     }
     public int RangeCount()
     {
@@ -150,11 +150,11 @@ public sealed class Tier : IComparable
     }
     public int CompareTo(object o)
     {
-        Tier v = o as Tier;
+        Tier other = o as Tier;
         // A null or non-Tier argument returns 1, sorting this tier after it; this tier's own label
         // must be non-null.
-        if (v != null)
-            return this.GetLabel().CompareTo(v.GetLabel());
+        if (other != null)
+            return this.GetLabel().CompareTo(other.GetLabel());
         else
             return 1;
     }
