@@ -18,11 +18,11 @@ public sealed partial class MainForm
         dispatcher.Bind("6HI'^`Pom<", args => ((MainForm)args[0]).DisposeWindow((bool)args[1]));
         dispatcher.Bind("EPfW2`Pom<", args => SystemFonts.MenuFont);
         dispatcher.Bind("rPlam`Pom<", args => ((MainForm)args[0]).EnableDocumentCommands((bool)args[1]));
-        // HandleItem, ShowMenuForm and UpdateView1.
+        // HandleItem, ShowMenuForm and UpdateDocumentView.
         dispatcher.Bind("\\';h.`Pom<", args => ((MainForm)args[0]).OpenNew(args[1]));
         dispatcher.Bind("/C)/N`Pom<", args => ((MainForm)args[0]).ShowChild((MenuForm)args[1]));
         dispatcher.Bind("UkHY'`Pom<", args => ((MainForm)args[0]).ShowActiveDocument());
-        // OnCommand01 to OnCommand09: New, Open, Save, Save As, Export, Exit and the three View pages.
+        // OnNewItemClick to OnServerSettingsClick: New, Open, Save, Save As, Export, Exit and the three View pages.
         dispatcher.Bind("^1P:#`Pom<", args => ((MainForm)args[0]).HandleItem(((ToolStripItem)args[1]).Tag));
         dispatcher.Bind("]4o1#`Pom<", args => ((MainForm)args[0]).OpenFile());
         dispatcher.Bind("8nc,[`Pom<", args => ((MainForm)args[0]).SaveFile(false));
@@ -38,26 +38,26 @@ public sealed partial class MainForm
     {
         components = new Container();
         mainMenuStrip = new MenuStrip();
-        menuItem01 = new ToolStripMenuItem(ConfigLookup.GetText(9000));
-        menuItem02 = new ToolStripMenuItem(ConfigLookup.GetText(9001));
-        menuItem03 = new ToolStripMenuItem(ConfigLookup.GetText(9002), null, OnCommand02);
-        menuItem04 = new ToolStripMenuItem(ConfigLookup.GetText(9003), null, OnCommand03);
-        menuItem05 = new ToolStripMenuItem(ConfigLookup.GetText(9004), null, OnCommand04);
+        fileMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(9000));
+        newMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(9001));
+        openMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(9002), null, OnOpenClick);
+        saveMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(9003), null, OnSaveClick);
+        saveAsMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(9004), null, OnSaveAsClick);
         separator01 = new ToolStripSeparator();
-        menuItem06 = new ToolStripMenuItem(ConfigLookup.GetText(9005), null, OnCommand05);
+        exportMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(9005), null, OnExportClick);
         separator03 = new ToolStripSeparator();
-        menuItem07 = new ToolStripMenuItem(ConfigLookup.GetText(9006), null, OnCommand06);
-        menuItem08 = new ToolStripMenuItem(ConfigLookup.GetText(9007));
-        menuItem09 = new ToolStripMenuItem(ConfigLookup.GetText(1310), null, OnCommand07);
-        menuItem10 = new ToolStripMenuItem(ConfigLookup.GetText(1328), null, OnCommand08);
-        menuItem11 = new ToolStripMenuItem(ConfigLookup.GetText(4353), null, OnCommand09);
+        exitMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(9006), null, OnExitClick);
+        viewMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(9007));
+        summaryPageMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(1310), null, OnSummaryPageClick);
+        reportPageMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(1328), null, OnReportPageClick);
+        serverSettingsMenuItem = new ToolStripMenuItem(ConfigLookup.GetText(4353), null, OnServerSettingsClick);
         mainToolStrip = new ToolStrip();
-        toolButton01 = new ToolStripButton(ConfigLookup.GetText(9002), null, OnCommand02);
-        toolButton02 = new ToolStripButton(ConfigLookup.GetText(9003), null, OnCommand03);
-        toolButton03 = new ToolStripButton(ConfigLookup.GetText(9005), null, OnCommand05);
+        openToolButton = new ToolStripButton(ConfigLookup.GetText(9002), null, OnOpenClick);
+        saveToolButton = new ToolStripButton(ConfigLookup.GetText(9003), null, OnSaveClick);
+        exportToolButton = new ToolStripButton(ConfigLookup.GetText(9005), null, OnExportClick);
         mainStatusStrip = new StatusStrip();
-        statusLabel01 = new ToolStripStatusLabel();
-        statusLabel02 = new ToolStripStatusLabel();
+        profileStatusLabel = new ToolStripStatusLabel();
+        fileStatusLabel = new ToolStripStatusLabel();
         contentPanel = new Panel();
         mainMenuStrip.SuspendLayout();
         mainToolStrip.SuspendLayout();
@@ -66,16 +66,16 @@ public sealed partial class MainForm
         // One New item a profile, carrying its profile.
         foreach (DeviceProfile profile in DeviceCatalog.SortedDevices())
         {
-            ToolStripMenuItem item = new ToolStripMenuItem(profile.GetCode(), null, OnCommand01);
+            ToolStripMenuItem item = new ToolStripMenuItem(profile.GetCode(), null, OnNewItemClick);
             item.Tag = profile;
-            menuItem02.DropDownItems.Add(item);
+            newMenuItem.DropDownItems.Add(item);
         }
-        menuItem01.DropDownItems.AddRange(new ToolStripItem[] { menuItem02, menuItem03, menuItem04, menuItem05, separator01, menuItem06, separator03, menuItem07 });
-        menuItem08.DropDownItems.AddRange(new ToolStripItem[] { menuItem09, menuItem10, menuItem11 });
+        fileMenuItem.DropDownItems.AddRange(new ToolStripItem[] { newMenuItem, openMenuItem, saveMenuItem, saveAsMenuItem, separator01, exportMenuItem, separator03, exitMenuItem });
+        viewMenuItem.DropDownItems.AddRange(new ToolStripItem[] { summaryPageMenuItem, reportPageMenuItem, serverSettingsMenuItem });
         mainMenuStrip.Font = GetMenuFont();
-        mainMenuStrip.Items.AddRange(new ToolStripItem[] { menuItem01, menuItem08 });
-        mainToolStrip.Items.AddRange(new ToolStripItem[] { toolButton01, toolButton02, toolButton03 });
-        mainStatusStrip.Items.AddRange(new ToolStripItem[] { statusLabel01, statusLabel02 });
+        mainMenuStrip.Items.AddRange(new ToolStripItem[] { fileMenuItem, viewMenuItem });
+        mainToolStrip.Items.AddRange(new ToolStripItem[] { openToolButton, saveToolButton, exportToolButton });
+        mainStatusStrip.Items.AddRange(new ToolStripItem[] { profileStatusLabel, fileStatusLabel });
         contentPanel.Dock = DockStyle.Top;
         contentPanel.Height = 0;
         ClientSize = new Size(1024, 700);
@@ -87,7 +87,7 @@ public sealed partial class MainForm
         MainMenuStrip = mainMenuStrip;
         Text = Application.ProductName;
         Load += OnFormLoad;
-        MdiChildActivate += (sender, e) => UpdateView1();
+        MdiChildActivate += (sender, e) => UpdateDocumentView();
         mainMenuStrip.ResumeLayout(false);
         mainMenuStrip.PerformLayout();
         mainToolStrip.ResumeLayout(false);
@@ -112,9 +112,9 @@ public sealed partial class MainForm
     /// </summary>
     private void EnableDocumentCommands(bool enabled)
     {
-        menuItem04.Enabled = menuItem05.Enabled = menuItem06.Enabled = enabled;
-        toolButton02.Enabled = toolButton03.Enabled = enabled;
-        menuItem09.Enabled = menuItem10.Enabled = menuItem11.Enabled = enabled;
+        saveMenuItem.Enabled = saveAsMenuItem.Enabled = exportMenuItem.Enabled = enabled;
+        saveToolButton.Enabled = exportToolButton.Enabled = enabled;
+        summaryPageMenuItem.Enabled = reportPageMenuItem.Enabled = serverSettingsMenuItem.Enabled = enabled;
     }
 
     /// <summary>
@@ -133,7 +133,7 @@ public sealed partial class MainForm
     private void ShowChild(MenuForm form)
     {
         form.MdiParent = this;
-        form.FormClosed += (sender, e) => UpdateView1();
+        form.FormClosed += (sender, e) => UpdateDocumentView();
         form.Show();
         SetMode(true);
     }
@@ -165,7 +165,7 @@ public sealed partial class MainForm
         {
             PageXmlHelper.Save(this);
         }
-        UpdateView1();
+        UpdateDocumentView();
     }
 
     /// <summary>
@@ -179,11 +179,11 @@ public sealed partial class MainForm
         {
             SetMode(false);
         }
-        statusLabel01.Text = child == null ? string.Empty : child.Document().GetHost().GetProfile().GetCode();
-        statusLabel02.Text = child == null ? string.Empty : child.FilePath();
-        menuItem09.Checked = child != null && child.ShowsSummary();
-        menuItem10.Checked = child != null && child.ShowsReports();
-        menuItem11.Checked = child != null && child.ConfiguresServer();
+        profileStatusLabel.Text = child == null ? string.Empty : child.Document().GetHost().GetProfile().GetCode();
+        fileStatusLabel.Text = child == null ? string.Empty : child.FilePath();
+        summaryPageMenuItem.Checked = child != null && child.ShowsSummary();
+        reportPageMenuItem.Checked = child != null && child.ShowsReports();
+        serverSettingsMenuItem.Checked = child != null && child.ConfiguresServer();
     }
 
     /// <summary>
@@ -208,6 +208,6 @@ public sealed partial class MainForm
         {
             child.ConfiguresServer(!child.ConfiguresServer());
         }
-        UpdateView1();
+        UpdateDocumentView();
     }
 }

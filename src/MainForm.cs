@@ -10,24 +10,24 @@ public sealed partial class MainForm : Form
 	private ToolStrip mainToolStrip;
 	private StatusStrip mainStatusStrip;
 	private Panel contentPanel;
-	private ToolStripMenuItem menuItem01;
-	private ToolStripMenuItem menuItem02;
-	private ToolStripMenuItem menuItem03;
-	private ToolStripMenuItem menuItem04;
-	private ToolStripMenuItem menuItem05;
+	private ToolStripMenuItem fileMenuItem;
+	private ToolStripMenuItem newMenuItem;
+	private ToolStripMenuItem openMenuItem;
+	private ToolStripMenuItem saveMenuItem;
+	private ToolStripMenuItem saveAsMenuItem;
 	private ToolStripSeparator separator01;
-	private ToolStripMenuItem menuItem06;
-	private ToolStripMenuItem menuItem07;
-	private ToolStripMenuItem menuItem08;
-	private ToolStripMenuItem menuItem09;
-	private ToolStripButton toolButton01;
-	private ToolStripButton toolButton02;
-	private ToolStripButton toolButton03;
+	private ToolStripMenuItem exportMenuItem;
+	private ToolStripMenuItem exitMenuItem;
+	private ToolStripMenuItem viewMenuItem;
+	private ToolStripMenuItem summaryPageMenuItem;
+	private ToolStripButton openToolButton;
+	private ToolStripButton saveToolButton;
+	private ToolStripButton exportToolButton;
 	private ToolStripButton toolButton04;
 	private ToolStripButton toolButton05;
 	private ToolStripSeparator separator02;
-	private ToolStripMenuItem menuItem10;
-	private ToolStripMenuItem menuItem11;
+	private ToolStripMenuItem reportPageMenuItem;
+	private ToolStripMenuItem serverSettingsMenuItem;
 	private ToolStripMenuItem menuItem12;
 	private ToolStripMenuItem menuItem13;
 	private ToolStripMenuItem menuItem14;
@@ -36,8 +36,8 @@ public sealed partial class MainForm : Form
 	private ToolStripSeparator separator04;
 	private ToolStripMenuItem menuItem16;
 	private ToolStripMenuItem menuItem17;
-	private ToolStripStatusLabel statusLabel01;
-	private ToolStripStatusLabel statusLabel02;
+	private ToolStripStatusLabel profileStatusLabel;
+	private ToolStripStatusLabel fileStatusLabel;
 	private ToolStripMenuItem menuItem18;
 	private ToolStripMenuItem menuItem19;
 	private ToolStripMenuItem menuItem20;
@@ -91,7 +91,7 @@ public sealed partial class MainForm : Form
 		return (Font)CallSiteProvider.GetDispatcher().RunForResult(CallSiteProvider.GetBodySource(), "EPfW2`Pom<", new object[] { this });
 	}
 
-	private void UpdateView1()
+	private void UpdateDocumentView()
 	{
 		Invoke("UkHY'`Pom<", new object[] { this });
 	}
@@ -110,47 +110,47 @@ public sealed partial class MainForm : Form
 	/// Each key is distinct, so copying one handler's key onto another would send both events to
 	/// the same target.
 	/// </summary>
-	private void OnCommand01(object sender, EventArgs e)
+	private void OnNewItemClick(object sender, EventArgs e)
 	{
 		Invoke("^1P:#`Pom<", new object[] { this, sender, e });
 	}
 
-	private void OnCommand02(object sender, EventArgs e)
+	private void OnOpenClick(object sender, EventArgs e)
 	{
 		Invoke("]4o1#`Pom<", new object[] { this, sender, e });
 	}
 
-	private void OnCommand03(object sender, EventArgs e)
+	private void OnSaveClick(object sender, EventArgs e)
 	{
 		Invoke("8nc,[`Pom<", new object[] { this, sender, e });
 	}
 
-	private void OnCommand04(object sender, EventArgs e)
+	private void OnSaveAsClick(object sender, EventArgs e)
 	{
 		Invoke("!GfTj`Pom<", new object[] { this, sender, e });
 	}
 
-	private void OnCommand05(object sender, EventArgs e)
+	private void OnExportClick(object sender, EventArgs e)
 	{
 		Invoke("#\\q8p`Pom<", new object[] { this, sender, e });
 	}
 
-	private void OnCommand06(object sender, EventArgs e)
+	private void OnExitClick(object sender, EventArgs e)
 	{
 		Invoke(")rJQN`Pom<", new object[] { this, sender, e });
 	}
 
-	private void OnCommand07(object sender, EventArgs e)
+	private void OnSummaryPageClick(object sender, EventArgs e)
 	{
 		Invoke("3TJ#p`Pom<", new object[] { this, sender, e });
 	}
 
-	private void OnCommand08(object sender, EventArgs e)
+	private void OnReportPageClick(object sender, EventArgs e)
 	{
 		Invoke("XQIF<`Pom<", new object[] { this, sender, e });
 	}
 
-	private void OnCommand09(object sender, EventArgs e)
+	private void OnServerSettingsClick(object sender, EventArgs e)
 	{
 		Invoke("9CKd9`Pom<", new object[] { this, sender, e });
 	}
