@@ -1,6 +1,5 @@
 /// <summary>
-/// A block of a page. Kind and style each have a number and a switch: SetKind(int) and SetKind(bool) set
-/// two values, read back as GetKindNumber() and GetKind().
+/// A block of a page. Kind and style each have a number and a switch.
 /// </summary>
 public sealed class Block
 {
@@ -97,7 +96,7 @@ public sealed class Block
         return kindNumber;
     }
 
-    public void SetKind(int value)
+    public void SetKindNumber(int value)
     {
         kindNumber = value;
     }
@@ -107,7 +106,7 @@ public sealed class Block
         return kind;
     }
 
-    public void SetKind(bool value)
+    public void SetKindSwitch(bool value)
     {
         kind = value;
     }
@@ -127,7 +126,7 @@ public sealed class Block
         return styleNumber;
     }
 
-    public void SetStyle(int value)
+    public void SetStyleNumber(int value)
     {
         styleNumber = value;
     }
@@ -137,7 +136,7 @@ public sealed class Block
         return style;
     }
 
-    public void SetStyle(bool value)
+    public void SetStyleSwitch(bool value)
     {
         style = value;
     }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-// The smaller parts of a document. Assign(int) and Assign(bool) set two different values of a part.
+// The smaller parts of a document.
 
 /// <summary>
 /// A part that keeps a number and a switch.
@@ -15,7 +15,7 @@ public abstract class NumberAndSwitch
         return number;
     }
 
-    public void Assign(int value)
+    public void SetNumber(int value)
     {
         number = value;
     }
@@ -25,7 +25,7 @@ public abstract class NumberAndSwitch
         return switchedOn;
     }
 
-    public void Assign(bool value)
+    public void SetSwitchedOn(bool value)
     {
         switchedOn = value;
     }
@@ -73,7 +73,7 @@ public sealed class LayerRecord
         return flag;
     }
 
-    public void Assign(bool value)
+    public void SetFlag(bool value)
     {
         flag = value;
     }
@@ -113,7 +113,7 @@ public sealed class LayerRecord
         return code;
     }
 
-    public void Assign(int value)
+    public void SetCode(int value)
     {
         code = value;
     }

@@ -192,7 +192,7 @@ internal sealed partial class PageXmlHelper
                 // present.
                 int defaultKind = IdGenerator.Next();
                 value = ReadNodeValue(node, StringTable.GetString(-862988059), defaultKind.ToString());
-                block.SetKind(Convert.ToInt32(value));
+                block.SetKindNumber(Convert.ToInt32(value));
             }
             if (options.ReadsVisible())
             {
@@ -203,7 +203,7 @@ internal sealed partial class PageXmlHelper
             {
                 // A missing style falls back to the current system mode.
                 value = ReadNodeValue(node, StringTable.GetString(-862988077), SystemInfo.CurrentMode().ToString());
-                block.SetStyle(Convert.ToInt32(value));
+                block.SetStyleNumber(Convert.ToInt32(value));
             }
             if (options.ReadsAlignment())
             {
@@ -218,9 +218,9 @@ internal sealed partial class PageXmlHelper
                 value = ReadNodeValue(node, StringTable.GetString(-862987476), block.GetLocked().ToString());
                 block.SetLocked(Convert.ToBoolean(value));
                 value = ReadNodeValue(node, StringTable.GetString(-862987520), block.GetKind().ToString());
-                block.SetKind(Convert.ToBoolean(value));
+                block.SetKindSwitch(Convert.ToBoolean(value));
                 value = ReadNodeValue(node, StringTable.GetString(-862987500), block.GetStyle().ToString());
-                block.SetStyle(Convert.ToBoolean(value));
+                block.SetStyleSwitch(Convert.ToBoolean(value));
                 value = ReadNodeValue(node, StringTable.GetString(-862987416), block.GetLayer().ToString());
                 block.SetLayer(Convert.ToInt32(value));
                 // Version 930 stores group and index as one number. 0 and 1 mean group 0 with that
@@ -283,7 +283,7 @@ internal sealed partial class PageXmlHelper
             if (options.ReadsKind())
             {
                 value = ReadNodeValue(node, StringTable.GetString(-862988059), string.Empty);
-                block.SetKind(Convert.ToInt32(value));
+                block.SetKindNumber(Convert.ToInt32(value));
             }
             if (options.ReadsVisible())
             {
@@ -293,7 +293,7 @@ internal sealed partial class PageXmlHelper
             if (options.ReadsStyle())
             {
                 value = ReadNodeValue(node, StringTable.GetString(-862988077), SystemInfo.CurrentMode().ToString());
-                block.SetStyle(Convert.ToInt32(value));
+                block.SetStyleNumber(Convert.ToInt32(value));
             }
             if (options.ReadsAlignment())
             {
@@ -338,12 +338,12 @@ internal sealed partial class PageXmlHelper
             if (options.ReadsNumber())
             {
                 value = ReadNodeValue(child_node, StringTable.GetString(-862987343), string.Empty);
-                documentNode.Assign(Convert.ToInt32(value));
+                documentNode.SetNumber(Convert.ToInt32(value));
             }
             if (options.ReadsSwitch())
             {
                 value = ReadNodeValue(child_node, StringTable.GetString(-862987392), string.Empty);
-                documentNode.Assign(Convert.ToBoolean(value));
+                documentNode.SetSwitchedOn(Convert.ToBoolean(value));
             }
             return true;
         }
@@ -372,7 +372,7 @@ internal sealed partial class PageXmlHelper
             if (options.ReadsFlag())
             {
                 value = ReadNodeValue(node, StringTable.GetString(-862987372), string.Empty);
-                record.Assign(Convert.ToBoolean(value));
+                record.SetFlag(Convert.ToBoolean(value));
             }
             if (options.ReadsLevel())
             {
@@ -392,7 +392,7 @@ internal sealed partial class PageXmlHelper
             if (options.ReadsCode())
             {
                 value = ReadNodeValue(node, StringTable.GetString(-862987741), string.Empty);
-                record.Assign(Convert.ToInt32(value));
+                record.SetCode(Convert.ToInt32(value));
             }
             if (options.ReadsLimit())
             {
@@ -508,12 +508,12 @@ internal sealed partial class PageXmlHelper
             if (options.ReadsSwitch())
             {
                 value = ReadNodeValue(child_node, StringTable.GetString(-862987708), string.Empty);
-                flagsHolder.Assign(Convert.ToBoolean(value));
+                flagsHolder.SetSwitchedOn(Convert.ToBoolean(value));
             }
             if (options.ReadsNumber())
             {
                 value = ReadNodeValue(child_node, StringTable.GetString(-862987681), string.Empty);
-                flagsHolder.Assign(Convert.ToInt32(value));
+                flagsHolder.SetNumber(Convert.ToInt32(value));
             }
             return true;
         }
